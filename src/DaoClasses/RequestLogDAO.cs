@@ -1,0 +1,12 @@
+namespace BelmeTra.DaoClasses
+{
+	/// <summary>General DAO class for the RequestLogEntity. It will perform database oriented logic for the entity it represents. </summary>
+	public class RequestLogDAO : SD.LLBLGen.Pro.ORMSupportClasses.CommonDaoBase
+	{
+		/// <summary>Creates a new RequestLogDAO.</summary>
+		public RequestLogDAO() : 
+				base((SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType) 0, "RequestLogEntity", new BelmeTra.FactoryClasses.RequestLogEntityFactory())
+		{
+		}
+	}
+}

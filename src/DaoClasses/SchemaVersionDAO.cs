@@ -1,0 +1,12 @@
+namespace BelmeTra.DaoClasses
+{
+	/// <summary>General DAO class for the SchemaVersionEntity. It will perform database oriented logic for the entity it represents. </summary>
+	public class SchemaVersionDAO : SD.LLBLGen.Pro.ORMSupportClasses.CommonDaoBase
+	{
+		/// <summary>Creates a new SchemaVersionDAO.</summary>
+		public SchemaVersionDAO() : 
+				base((SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType) 0, "SchemaVersionEntity", new BelmeTra.FactoryClasses.SchemaVersionEntityFactory())
+		{
+		}
+	}
+}
