@@ -93,7 +93,7 @@ namespace BelmeTra.DaoClasses
 			{
 				// Compares the same Afdeling key, AfdelingsId, against the working department
 				// column, so one department type serves both relations.
-				toReturn.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)BelmeTra.ActiefPersoneelFieldIndex.WerkAfdelingsId], SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ((BelmeTra.EntityClasses.AfdelingEntity)werkafdelingInstance).AfdelingsId));
+				toReturn.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)BelmeTra.ActiefPersoneelFieldIndex.WerkafdelingsId], SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ((BelmeTra.EntityClasses.AfdelingEntity)werkafdelingInstance).AfdelingsId));
 			}
 			return toReturn;
 		}

@@ -131,32 +131,32 @@ namespace BelmeTra.DaoClasses
 			if(kwartierEindInstance!=null)
 			{
 				// kwartierEindInstance and kwartierStartInstance are both KwartierEntity. Their
-				// argument order alone decides whether eindFaseId or startFaseId is compared, so a
+				// argument order alone decides whether EindtijdId or StarttijdId is compared, so a
 				// swapped pair gives no compile error. A non-KwartierEntity argument throws
 				// InvalidCastException here.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.eindFaseId], ComparisonOperator.Equal, ((KwartierEntity)kwartierEindInstance).KwartierId));
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.EindtijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierEindInstance).KwartierId));
 			}
 		
 			if(kwartierStartInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.startFaseId], ComparisonOperator.Equal, ((KwartierEntity)kwartierStartInstance).KwartierId));
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.StarttijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierStartInstance).KwartierId));
 			}
 		
 			if(lijnInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.lijnId], ComparisonOperator.Equal, ((LijnEntity)lijnInstance).LijnId));
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.LijnId], ComparisonOperator.Equal, ((LijnEntity)lijnInstance).LijnId));
 			}
 		
 			if(lijnstatusInstance!=null)
 			{
-				// The status column is compared with LijnstatusId, so lijnstatusInstance must be a
-				// LijnstatusEntity or the cast throws.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.status], ComparisonOperator.Equal, ((LijnstatusEntity)lijnstatusInstance).LijnstatusId));
+				// The LijnstatusId column is compared with the status's LijnstatusId, so
+				// lijnstatusInstance must be a LijnstatusEntity or the cast throws.
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.LijnstatusId], ComparisonOperator.Equal, ((LijnstatusEntity)lijnstatusInstance).LijnstatusId));
 			}
 		
 			if(orderInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.orderId], ComparisonOperator.Equal, ((OrderEntity)orderInstance).OrderId));
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.OrderId], ComparisonOperator.Equal, ((OrderEntity)orderInstance).OrderId));
 			}
 			return filterUsingFK;
 		}

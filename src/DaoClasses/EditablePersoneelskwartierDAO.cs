@@ -127,34 +127,34 @@ namespace BelmeTra.DaoClasses
 			IPredicateExpression filterUsingFK = new PredicateExpression();
 			if(actiefPersoneelInstance!=null)
 			{
-				// The ActiefPersoneelsId column is matched against the PersoneelsId of an
+				// The PersoneelsId column is matched against the PersoneelsId of an
 				// ActiefPersoneelEntity.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.ActiefPersoneelsId], ComparisonOperator.Equal, ((ActiefPersoneelEntity)actiefPersoneelInstance).PersoneelsId));
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((ActiefPersoneelEntity)actiefPersoneelInstance).PersoneelsId));
 			}
 		
 			if(kwartierInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.kwartierId], ComparisonOperator.Equal, ((KwartierEntity)kwartierInstance).KwartierId));
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.KwartierId], ComparisonOperator.Equal, ((KwartierEntity)kwartierInstance).KwartierId));
 			}
 		
 			if(lijnInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.lijnId], ComparisonOperator.Equal, ((LijnEntity)lijnInstance).LijnId));
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.LijnId], ComparisonOperator.Equal, ((LijnEntity)lijnInstance).LijnId));
 			}
 		
 			if(personeelInstance!=null)
 			{
-				// This compares the same ActiefPersoneelsId column as the actiefPersoneelInstance
+				// This compares the same PersoneelsId column as the actiefPersoneelInstance
 				// branch. If both instances are given with different PersoneelsId values, the two
 				// equal conditions joined by AND match no rows.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.ActiefPersoneelsId], ComparisonOperator.Equal, ((PersoneelEntity)personeelInstance).PersoneelsId));
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((PersoneelEntity)personeelInstance).PersoneelsId));
 			}
 		
 			if(personeelsactiviteitInstance!=null)
 			{
 				// Each cast expects the exact entity type named in the parameter; any other type
 				// throws InvalidCastException.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.personeelsactiviteitId], ComparisonOperator.Equal, ((PersoneelsactiviteitEntity)personeelsactiviteitInstance).PersoneelsactiviteitId));
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.PersoneelsactiviteitId], ComparisonOperator.Equal, ((PersoneelsactiviteitEntity)personeelsactiviteitInstance).PersoneelsactiviteitId));
 			}
 			return filterUsingFK;
 		}

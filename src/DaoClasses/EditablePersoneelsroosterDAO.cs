@@ -118,26 +118,26 @@ namespace BelmeTra.DaoClasses
 			IPredicateExpression filterUsingFK = new PredicateExpression();
 			if(actiefPersoneelInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.ActiefPersoneelsId], ComparisonOperator.Equal, ((ActiefPersoneelEntity)actiefPersoneelInstance).PersoneelsId));
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((ActiefPersoneelEntity)actiefPersoneelInstance).PersoneelsId));
 			}
 		
 			if(kwartierEindInstance!=null)
 			{
 				// The two KwartierEntity arguments differ only by position. The eind one is
-				// compared with eindFaseId and the start one with startFaseId.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.eindFaseId], ComparisonOperator.Equal, ((KwartierEntity)kwartierEindInstance).KwartierId));
+				// compared with EindtijdId and the start one with StarttijdId.
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.EindtijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierEindInstance).KwartierId));
 			}
 		
 			if(kwartierStartInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.startFaseId], ComparisonOperator.Equal, ((KwartierEntity)kwartierStartInstance).KwartierId));
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.StarttijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierStartInstance).KwartierId));
 			}
 		
 			if(personeelInstance!=null)
 			{
-				// This compares the same ActiefPersoneelsId column as the actiefPersoneelInstance
+				// This compares the same PersoneelsId column as the actiefPersoneelInstance
 				// branch. If both instances are given with different ids, no row matches.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.ActiefPersoneelsId], ComparisonOperator.Equal, ((PersoneelEntity)personeelInstance).PersoneelsId));
+				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((PersoneelEntity)personeelInstance).PersoneelsId));
 			}
 			return filterUsingFK;
 		}

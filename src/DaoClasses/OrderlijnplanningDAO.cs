@@ -112,17 +112,17 @@ namespace BelmeTra.DaoClasses
 			// than a match on a NULL foreign key.
 			if(kwartierEindInstance != null)
 			{
-				// The end quarter is matched against EindKwartierId using the KwartierId currently
+				// The end quarter is matched against EindtijdId using the KwartierId currently
 				// held in memory. An instance that is not a KwartierEntity throws an
 				// InvalidCastException here.
-				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)OrderlijnplanningFieldIndex.EindKwartierId], ComparisonOperator.Equal, ((KwartierEntity)kwartierEindInstance).KwartierId));
+				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)OrderlijnplanningFieldIndex.EindtijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierEindInstance).KwartierId));
 			}
 			if(kwartierStartInstance != null)
 			{
 				// The start quarter uses the same entity type as the end quarter but targets
-				// StartKwartierId, so the argument position alone decides which column is
+				// StarttijdId, so the argument position alone decides which column is
 				// filtered.
-				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)OrderlijnplanningFieldIndex.StartKwartierId], ComparisonOperator.Equal, ((KwartierEntity)kwartierStartInstance).KwartierId));
+				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)OrderlijnplanningFieldIndex.StarttijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierStartInstance).KwartierId));
 			}
 			if(lijnInstance != null)
 			{

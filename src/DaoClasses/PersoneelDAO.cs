@@ -38,7 +38,7 @@ namespace BelmeTra.DaoClasses
 			IEntityFields fieldsToReturn = BelmeTra.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(BelmeTra.EntityType.PersoneelEntity);
 	
 			// Both arguments are AfdelingEntity, and their position alone decides whether
-			// AfdelingId or WerkafdelingId is filtered.
+			// AfdelingsId or WerkafdelingsId is filtered.
 			IPredicateExpression selectFilter = CreateFilterUsingForeignKeys(afdelingInstance, werkafdelingInstance, fieldsToReturn);
 			// The extra filter is ANDed in and can only narrow the staff matched by the
 			// departments.
@@ -100,15 +100,15 @@ namespace BelmeTra.DaoClasses
 			// A null argument skips this column entirely rather than matching a NULL value.
 			if(afdelingInstance != null)
 			{
-				// The entity's key is named AfdelingsId while the staff column is AfdelingId. The
-				// cast throws for a non-AfdelingEntity argument.
-				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)PersoneelFieldIndex.AfdelingId], ComparisonOperator.Equal, ((AfdelingEntity)afdelingInstance).AfdelingsId));
+				// The department's key AfdelingsId is compared with the staff column AfdelingsId.
+				// The cast throws for a non-AfdelingEntity argument.
+				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)PersoneelFieldIndex.AfdelingsId], ComparisonOperator.Equal, ((AfdelingEntity)afdelingInstance).AfdelingsId));
 			}
 			if(werkafdelingInstance != null)
 			{
-				// The same AfdelingsId key is compared here against the separate WerkafdelingId
+				// The same AfdelingsId key is compared here against the separate WerkafdelingsId
 				// column.
-				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)PersoneelFieldIndex.WerkafdelingId], ComparisonOperator.Equal, ((AfdelingEntity)werkafdelingInstance).AfdelingsId));
+				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)PersoneelFieldIndex.WerkafdelingsId], ComparisonOperator.Equal, ((AfdelingEntity)werkafdelingInstance).AfdelingsId));
 			}
 
 			// Always returns an expression, which is empty when both arguments are null.

@@ -1,7 +1,7 @@
 namespace BelmeTra.DaoClasses
 {
 	/// <summary>General DAO class for the PersoneelskwartierEntity. It will perform database oriented logic for the entity it represents. </summary>
-	public class PersoneelskwartierDAO : SD.LLBLGen.Pro.ORMSupportClasses.CommonDaoBase
+	public class PersoneelskwartierDAO : CommonDaoBase
 	{
 		/// <summary>Creates a new PersoneelskwartierDAO.</summary>
 		public PersoneelskwartierDAO() : 

@@ -1,7 +1,7 @@
 namespace BelmeTra.DaoClasses
 {
 	/// <summary>General DAO class for the PersoneelsroosterEntity. It will perform database oriented logic for the entity it represents. </summary>
-	public class PersoneelsroosterDAO : SD.LLBLGen.Pro.ORMSupportClasses.CommonDaoBase
+	public class PersoneelsroosterDAO : CommonDaoBase
 	{
 		/// <summary>Creates a new PersoneelsroosterDAO.</summary>
 		public PersoneelsroosterDAO() : 
@@ -101,15 +101,15 @@ namespace BelmeTra.DaoClasses
 			}
 			if(kwartierEindInstance != null)
 			{
-				// The end quarter's KwartierId is compared with KwartierEindId; a given start
+				// The end quarter's KwartierId is compared with EindtijdId; a given start
 				// quarter adds a separate condition, so both must hold on the same row.
-				toReturn.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)PersoneelsroosterFieldIndex.KwartierEindId], SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ((BelmeTra.EntityClasses.KwartierEntity)kwartierEindInstance).KwartierId));
+				toReturn.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)PersoneelsroosterFieldIndex.EindtijdId], SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ((BelmeTra.EntityClasses.KwartierEntity)kwartierEindInstance).KwartierId));
 			}
 			if(kwartierStartInstance != null)
 			{
 				// Passing the same KwartierEntity as start and end matches only rows whose start
 				// and end ids are both that id.
-				toReturn.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)PersoneelsroosterFieldIndex.KwartierStartId], SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ((BelmeTra.EntityClasses.KwartierEntity)kwartierStartInstance).KwartierId));
+				toReturn.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)PersoneelsroosterFieldIndex.StarttijdId], SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, ((BelmeTra.EntityClasses.KwartierEntity)kwartierStartInstance).KwartierId));
 			}
 			if(personeelInstance != null)
 			{

@@ -1,7 +1,7 @@
 namespace BelmeTra.DaoClasses
 {
 	/// <summary>General DAO class for the RequestLogEntity. It will perform database oriented logic for the entity it represents. </summary>
-	public class RequestLogDAO : SD.LLBLGen.Pro.ORMSupportClasses.CommonDaoBase
+	public class RequestLogDAO : CommonDaoBase
 	{
 		/// <summary>Creates a new RequestLogDAO.</summary>
 		public RequestLogDAO() : 

@@ -1,7 +1,7 @@
 namespace BelmeTra.DaoClasses
 {
 	/// <summary>General DAO class for the SchemaVersionEntity. It will perform database oriented logic for the entity it represents. </summary>
-	public class SchemaVersionDAO : SD.LLBLGen.Pro.ORMSupportClasses.CommonDaoBase
+	public class SchemaVersionDAO : CommonDaoBase
 	{
 		/// <summary>Creates a new SchemaVersionDAO.</summary>
 		public SchemaVersionDAO() : 

@@ -1,7 +1,7 @@
 namespace BelmeTra.DaoClasses
 {
 	/// <summary>General DAO class for the SectorEntity. It will perform database oriented logic for the entity it represents. </summary>
-	public class SectorDAO : SD.LLBLGen.Pro.ORMSupportClasses.CommonDaoBase
+	public class SectorDAO : CommonDaoBase
 	{
 		/// <summary>Creates a new SectorDAO.</summary>
 		public SectorDAO() : 

@@ -934,19 +934,19 @@ namespace BelmeTra.EntityClasses
 		public static System.Collections.Generic.Dictionary<string, string> CustomProperties { get { return _customProperties;}}
 
 		/// <summary>Returns a prefetch path element object which can be used to eager fetch the related entities targeted by this relation. </summary>
-		public static IPrefetchPathElement PrefetchPathKwartierEind { get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.KwartierCollection(), EditableOrderlijnplanningEntity.GetRelationsForField("KwartierEind")[0], (int)BelmeTra.EntityType.EditableOrderlijnplanningEntityType, (int)BelmeTra.EntityType.KwartierEntityType, 0, null, null, null, "KwartierEind", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }}
+		public static IPrefetchPathElement PrefetchPathKwartierEind { get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.KwartierCollection(), EditableOrderlijnplanningEntity.GetRelationsForField("KwartierEind")[0], (int)BelmeTra.EntityType.EditableOrderlijnplanningEntity, (int)BelmeTra.EntityType.KwartierEntity, 0, null, null, null, "KwartierEind", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }}
 
 		/// <summary>Returns a prefetch path element object which can be used to eager fetch the related entities targeted by this relation. </summary>
-		public static IPrefetchPathElement PrefetchPathKwartierStart { get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.KwartierCollection(), EditableOrderlijnplanningEntity.GetRelationsForField("KwartierStart")[0], (int)BelmeTra.EntityType.EditableOrderlijnplanningEntityType, (int)BelmeTra.EntityType.KwartierEntityType, 0, null, null, null, "KwartierStart", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }}
+		public static IPrefetchPathElement PrefetchPathKwartierStart { get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.KwartierCollection(), EditableOrderlijnplanningEntity.GetRelationsForField("KwartierStart")[0], (int)BelmeTra.EntityType.EditableOrderlijnplanningEntity, (int)BelmeTra.EntityType.KwartierEntity, 0, null, null, null, "KwartierStart", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }}
 
 		/// <summary>Returns a prefetch path element object which can be used to eager fetch the related entities targeted by this relation. </summary>
-		public static IPrefetchPathElement PrefetchPathLijn { get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.LijnCollection(), EditableOrderlijnplanningEntity.GetRelationsForField("Lijn")[0], (int)BelmeTra.EntityType.EditableOrderlijnplanningEntityType, (int)BelmeTra.EntityType.LijnEntityType, 0, null, null, null, "Lijn", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }}
+		public static IPrefetchPathElement PrefetchPathLijn { get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.LijnCollection(), EditableOrderlijnplanningEntity.GetRelationsForField("Lijn")[0], (int)BelmeTra.EntityType.EditableOrderlijnplanningEntity, (int)BelmeTra.EntityType.LijnEntity, 0, null, null, null, "Lijn", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }}
 
 		/// <summary>Returns a prefetch path element object which can be used to eager fetch the related entities targeted by this relation. </summary>
-		public static IPrefetchPathElement PrefetchPathLijnstatus { get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.LijnstatusCollection(), EditableOrderlijnplanningEntity.GetRelationsForField("Lijnstatus")[0], (int)BelmeTra.EntityType.EditableOrderlijnplanningEntityType, (int)BelmeTra.EntityType.LijnstatusEntityType, 0, null, null, null, "Lijnstatus", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }}
+		public static IPrefetchPathElement PrefetchPathLijnstatus { get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.LijnstatusCollection(), EditableOrderlijnplanningEntity.GetRelationsForField("Lijnstatus")[0], (int)BelmeTra.EntityType.EditableOrderlijnplanningEntity, (int)BelmeTra.EntityType.LijnstatusEntity, 0, null, null, null, "Lijnstatus", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }}
 
 		/// <summary>Returns a prefetch path element object which can be used to eager fetch the related entities targeted by this relation. </summary>
-		public static IPrefetchPathElement PrefetchPathOrder { get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.OrderCollection(), EditableOrderlijnplanningEntity.GetRelationsForField("Order")[0], (int)BelmeTra.EntityType.EditableOrderlijnplanningEntityType, (int)BelmeTra.EntityType.OrderEntityType, 0, null, null, null, "Order", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }}
+		public static IPrefetchPathElement PrefetchPathOrder { get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.OrderCollection(), EditableOrderlijnplanningEntity.GetRelationsForField("Order")[0], (int)BelmeTra.EntityType.EditableOrderlijnplanningEntity, (int)BelmeTra.EntityType.OrderEntity, 0, null, null, null, "Order", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }}
 		// __LLBLGENPRO_USER_CODE_REGION_START AdditionalClassProperties
 		// __LLBLGENPRO_USER_CODE_REGION_END
 
@@ -1300,7 +1300,7 @@ namespace BelmeTra.EntityClasses
 
 		/// <summary>Gets the type of the Entity class for this entity instance as a value of the BelmeTra.EntityType enum. This property should be overriden in subclasses, to return the proper value.</summary>
 		[System.ComponentModel.Browsable(false), System.Xml.Serialization.XmlIgnore()]
-		protected override int LLBLGenProEntityTypeValue { get { return (int)BelmeTra.EntityType.EditableOrderlijnplanningEntityType; } }
+		protected override int LLBLGenProEntityTypeValue { get { return (int)BelmeTra.EntityType.EditableOrderlijnplanningEntity; } }
 
 		/// <summary>The member names of the members of this entity class. </summary>
 		public static class MemberNames

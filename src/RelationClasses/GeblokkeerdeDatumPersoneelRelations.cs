@@ -27,7 +27,7 @@ namespace BelmeTra.RelationClasses
 		}
 		
 		#region Class Property Declarations
-		/// <summary>Returns a new IEntityRelation object, between GeblokkeerdeDatumPersoneelEntity and ActiefPersoneelEntity over the 1:1 relation they have, using the relation between the fields:
+		/// <summary>Returns a new IEntityRelation object, between GeblokkeerdeDatumPersoneelEntity and ActiefPersoneelEntity over the m:1 relation they have, using the relation between the fields:
 		/// GeblokkeerdeDatumPersoneel.PersoneelsId - ActiefPersoneel.PersoneelsId
 		/// </summary>
 		public virtual IEntityRelation ActiefPersoneelEntityUsingPersoneelsId
@@ -37,7 +37,7 @@ namespace BelmeTra.RelationClasses
 				// The third argument is false because this entity holds the foreign key, so
 				// ActiefPersoneel is the primary key side. "ActiefPersoneel" is the member on this
 				// entity that the relation fills.
-				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "ActiefPersoneel", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "ActiefPersoneel", false);
 				// The primary key field is passed first and the foreign key field second. Swapping
 				// them would join in the opposite direction.
 				relation.AddEntityFieldPair(ActiefPersoneelFields.PersoneelsId, GeblokkeerdeDatumPersoneelFields.PersoneelsId);
@@ -51,7 +51,7 @@ namespace BelmeTra.RelationClasses
 			}
 		}
 		
-		/// <summary>Returns a new IEntityRelation object, between GeblokkeerdeDatumPersoneelEntity and PersoneelEntity over the 1:1 relation they have, using the relation between the fields:
+		/// <summary>Returns a new IEntityRelation object, between GeblokkeerdeDatumPersoneelEntity and PersoneelEntity over the m:1 relation they have, using the relation between the fields:
 		/// GeblokkeerdeDatumPersoneel.PersoneelsId - Personeel.PersoneelsId
 		/// </summary>
 		public virtual IEntityRelation PersoneelEntityUsingPersoneelsId
@@ -61,7 +61,7 @@ namespace BelmeTra.RelationClasses
 				// This is the same foreign key column as the ActiefPersoneel relation, but it is
 				// mapped to its own member "Personeel". Either target can be joined without the
 				// other.
-				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "Personeel", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Personeel", false);
 				relation.AddEntityFieldPair(PersoneelFields.PersoneelsId, GeblokkeerdeDatumPersoneelFields.PersoneelsId);
 
 				relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PersoneelEntity", false);

@@ -25,7 +25,7 @@ namespace BelmeTra.RelationClasses
 		}
 		
 		#region Class Property Declarations
-		/// <summary>Returns a new IEntityRelation object, between ImportkostenplaatsEntity and AfdelingEntity over the 1:1 relation they have, using the relation between the fields:
+		/// <summary>Returns a new IEntityRelation object, between ImportkostenplaatsEntity and AfdelingEntity over the m:1 relation they have, using the relation between the fields:
 		/// Importkostenplaats.AfdelingsId - Afdeling.AfdelingsId
 		/// </summary>
 		public virtual IEntityRelation AfdelingEntityUsingAfdelingsId
@@ -34,7 +34,7 @@ namespace BelmeTra.RelationClasses
 			{
 				// The flag is false because Importkostenplaats carries the AfdelingsId foreign
 				// key. "Afdeling" is the single-entity member that the relation fills.
-				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "Afdeling", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Afdeling", false);
 				// The pair is Afdeling's key and then this entity's AfdelingsId. The primary key
 				// field must stay first.
 				relation.AddEntityFieldPair(AfdelingFields.AfdelingsId, ImportkostenplaatsFields.AfdelingsId);
