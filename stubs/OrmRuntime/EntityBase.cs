@@ -250,7 +250,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			alreadyFetched = true;
 		}
 
-		/// <summary>Unties a m:1 related entity: stops following it, optionally tells it to drop this entity and resets the foreign key fields.</summary>
+		/// <summary>Unties a m:1 related entity: stops following it, optionally tells it to drop this entity and resets the foreign key fields.
+		/// Without a related entity there is nothing to untie and the foreign key fields keep their values.</summary>
 		protected void PerformDesetupSyncRelatedEntity(IEntityCore relatedEntity, PropertyChangedEventHandler handler, string fieldName, IEntityRelation relation, bool forwardPropertyChanges, bool signalRelatedEntity, string relatedEntityFieldName, bool resetFKFields, int[] fkFieldIndexes)
 		{
 			var related = relatedEntity as EntityBase;
@@ -262,12 +263,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				{
 					related.UnsetRelatedEntity(this, relatedEntityFieldName, false);
 				}
-			}
-			if(resetFKFields)
-			{
-				foreach(int index in fkFieldIndexes)
+				if(resetFKFields)
 				{
-					SetForeignKeyValue(index, null);
+					foreach(int index in fkFieldIndexes)
+					{
+						SetForeignKeyValue(index, null);
+					}
 				}
 			}
 		}
@@ -316,9 +317,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 		}
 
+		/// <summary>Copies the related entity's key into the foreign key fields; a related entity without a key yet
+		/// (new, not saved) is copied once it is saved.</summary>
 		private void SyncForeignKeyFields(EntityBase pkSideEntity, IEntityRelation relation)
 		{
-			if(relation.ForeignKeyFields[0].ContainingObjectName != _entityName || relation.PrimaryKeyFields[0].ContainingObjectName != pkSideEntity.EntityName)
+			if(relation.ForeignKeyFields[0].ContainingObjectName != _entityName || relation.PrimaryKeyFields[0].ContainingObjectName != pkSideEntity.EntityName
+				|| relation.PrimaryKeyFields.All(f => pkSideEntity.Fields[f.FieldIndex].CurrentValue == null))
 			{
 				return;
 			}

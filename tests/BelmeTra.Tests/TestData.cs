@@ -11,5 +11,12 @@ namespace BelmeTra.Tests
 			afdeling.Save();
 			return afdeling;
 		}
+
+		internal static LijnEntity NewLijn(AfdelingEntity afdeling, string naam)
+		{
+			var lijn = new LijnEntity { Lijnnaam = naam, AfdelingsId = afdeling.AfdelingsId };
+			lijn.Save();
+			return lijn;
+		}
 	}
 }
