@@ -261,12 +261,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return table;
 		}
 
-		/// <summary>The value of the first field, with its aggregate, over the rows the filter selects; null when there is none.</summary>
+		/// <summary>The value of the first field, with its aggregate, over the rows the filter selects: DBNull for a NULL
+		/// value (e.g. the sum over no rows), null when no row is selected.</summary>
 		public object GetScalar(IEntityFields fields, ITransaction containingTransaction, IPredicate filter, IRelationCollection relations, IGroupByCollection groupByClause)
 		{
 			Query query = _queryEngine.CreateSelectQuery(new IEntityFieldCore[] { fields[0] }, filter, relations, null, 1, 0, 0);
-			object value = Execute(containingTransaction, command => query.ApplyTo(command).ExecuteScalar());
-			return value is DBNull ? null : value;
+			return Execute(containingTransaction, command => query.ApplyTo(command).ExecuteScalar());
 		}
 
 		/// <summary>Fills the collection with the entities the filter selects; then the prefetch path, if any.</summary>
