@@ -146,12 +146,13 @@ namespace BelmeTra.Tests
 		[Fact]
 		public void SchemaVersionIsInsertedAndReadThroughItsCollection()
 		{
-			var version = new SchemaVersionEntity { VersionNumber = 4711 };
+			int number = Guid.NewGuid().GetHashCode() & int.MaxValue;
+			var version = new SchemaVersionEntity { VersionNumber = number };
 			Assert.True(version.Save());
 			Assert.True(version.Refetch());
 			var versions = new SchemaVersionCollection();
-			versions.GetMulti(new PredicateExpression(new FieldCompareValuePredicate(BelmeTra.HelperClasses.SchemaVersionFields.VersionNumber, ComparisonOperator.Equal, 4711)), 0, null, null, 0, 0);
-			Assert.Equal(4711, Assert.Single(versions).VersionNumber);
+			versions.GetMulti(new PredicateExpression(new FieldCompareValuePredicate(BelmeTra.HelperClasses.SchemaVersionFields.VersionNumber, ComparisonOperator.Equal, number)), 0, null, null, 0, 0);
+			Assert.Equal(number, Assert.Single(versions).VersionNumber);
 		}
 
 		/// <summary>Every entity type maps onto its table or view: each field set with a value of its type and length
