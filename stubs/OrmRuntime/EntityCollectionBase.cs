@@ -22,10 +22,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	/// <summary>Base of the entity collections: an ordered set of entities, optionally the 1:n side of a containing entity.</summary>
 	[Serializable]
-	public abstract class EntityCollectionBase<TEntity> : IEntityCollectionInternal, IEnumerable<TEntity>, ISerializable
+	public abstract class EntityCollectionBase<TEntity> : IEntityCollectionInternal, IEnumerable<TEntity>, ISerializable, IDeserializationCallback
 		where TEntity : EntityBase, IEntity
 	{
 		private readonly List<TEntity> _items;
+		// The entities read by the deserialization constructor; taken over once the whole graph is deserialized.
+		private TEntity[] _deserializedItems;
 		private IEntityFactory _entityFactoryToUse;
 		private EntityBase _containingEntity;
 		private string _containingEntityFieldName;
@@ -39,7 +41,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		protected EntityCollectionBase(SerializationInfo info, StreamingContext context)
 		{
-			_items = new List<TEntity>((TEntity[])info.GetValue("_items", typeof(TEntity[])));
+			_items = new List<TEntity>();
+			_deserializedItems = (TEntity[])info.GetValue("_items", typeof(TEntity[]));
 			_entityFactoryToUse = (IEntityFactory)info.GetValue("_entityFactoryToUse", typeof(IEntityFactory));
 			_containingEntity = (EntityBase)info.GetValue("_containingEntity", typeof(EntityBase));
 			_containingEntityFieldName = info.GetString("_containingEntityFieldName");
@@ -173,6 +176,16 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		DaoBase IEntityCollectionInternal.CreateDao()
 		{
 			return (DaoBase)CreateDAOInstance();
+		}
+
+		/// <summary>The entities of a graph with cycles are complete only once the whole graph is deserialized.</summary>
+		void IDeserializationCallback.OnDeserialization(object sender)
+		{
+			if(_deserializedItems != null)
+			{
+				_items.AddRange(_deserializedItems);
+				_deserializedItems = null;
+			}
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)

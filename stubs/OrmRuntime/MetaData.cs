@@ -26,16 +26,20 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	[Serializable]
 	public class FieldInfo : IFieldInfo
 	{
+		// A Type can't be serialized, so a serialized field info carries the type's name.
+		[NonSerialized] private Type _dataType;
+		private readonly string _dataTypeName;
+
 		public FieldInfo(string name, string containingObjectName, Type dataType, bool isPrimaryKey, bool isForeignKey, bool isReadOnly, bool isNullable, int fieldIndex, int maxLength, byte scale, byte precision)
 		{
-			Name = name; ContainingObjectName = containingObjectName; DataType = dataType;
+			Name = name; ContainingObjectName = containingObjectName; _dataType = dataType; _dataTypeName = dataType.AssemblyQualifiedName;
 			IsPrimaryKey = isPrimaryKey; IsForeignKey = isForeignKey; IsReadOnly = isReadOnly; IsNullable = isNullable;
 			FieldIndex = fieldIndex; MaxLength = maxLength; Scale = scale; Precision = precision;
 		}
 
 		public string Name { get; }
 		public string ContainingObjectName { get; }
-		public Type DataType { get; }
+		public Type DataType { get { return _dataType ?? (_dataType = Type.GetType(_dataTypeName, true)); } }
 		public bool IsPrimaryKey { get; }
 		public bool IsForeignKey { get; }
 		public bool IsReadOnly { get; }
