@@ -115,16 +115,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return true;
 		}
 
-		public bool Contains(TEntity entity)
-		{
-			return _items.Contains(entity);
-		}
-
-		public int IndexOf(TEntity entity)
-		{
-			return _items.IndexOf(entity);
-		}
-
 		/// <summary>Empties the collection; the entities keep their navigators and foreign keys.</summary>
 		public void Clear()
 		{

@@ -33,8 +33,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public int FieldIndex { get { return _fieldIndex; } }
 		public bool IsPrimaryKey { get { return _fieldInfo.IsPrimaryKey; } }
 		public bool IsForeignKey { get { return _fieldInfo.IsForeignKey; } }
-		public bool IsReadOnly { get { return _fieldInfo.IsReadOnly; } }
-		public bool IsNullable { get { return _fieldInfo.IsNullable; } }
 		public object CurrentValue { get { return _currentValue; } }
 		public object DbValue { get { return _dbValue; } }
 		public bool IsChanged { get { return _isChanged; } set { _isChanged = value; } }

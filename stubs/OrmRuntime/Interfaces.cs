@@ -39,7 +39,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		int Count { get; }
 		IEntityFactory EntityFactoryToUse { get; set; }
-		bool SuppressClearInGetMulti { get; set; }
 		void Clear();
 	}
 
@@ -49,8 +48,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		void AddEntityFieldPair<TField>(TField primaryKeyField, TField foreignKeyField) where TField : IEntityFieldCore;
 		IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
 		IInheritanceInfo InheritanceInfoFkSideEntity { get; set; }
-		RelationType TypeOfRelation { get; }
-		string MappedFieldName { get; }
 		IList<IEntityFieldCore> PrimaryKeyFields { get; }
 		IList<IEntityFieldCore> ForeignKeyFields { get; }
 	}
@@ -99,8 +96,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		void Remove(ITransactionalElement elementToRemove);
 		void Commit();
 		void Rollback();
-		string Name { get; }
-		IsolationLevel TransactionIsolationLevel { get; }
 		DbConnection ConnectionToUse { get; }
 		DbTransaction PhysicalTransaction { get; }
 	}
@@ -151,8 +146,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		int FieldIndex { get; }
 		bool IsPrimaryKey { get; }
 		bool IsForeignKey { get; }
-		bool IsReadOnly { get; }
-		bool IsNullable { get; }
 		object CurrentValue { get; }
 		object DbValue { get; }
 		bool IsChanged { get; set; }

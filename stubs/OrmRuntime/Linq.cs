@@ -33,17 +33,16 @@ namespace SD.LLBLGen.Pro.LinqSupportClasses
 		private readonly IElementCreator _elementCreator;
 		private readonly Context _contextToUse;
 
+		/// <summary>The query is evaluated in memory, so no function mappings apply.</summary>
 		public DataSource(ITransaction transactionToUse, IElementCreator elementCreator, FunctionMappingStore customFunctionMappings, Context contextToUse)
 		{
 			_transactionToUse = transactionToUse;
 			_elementCreator = elementCreator;
 			_contextToUse = contextToUse;
-			CustomFunctionMappings = customFunctionMappings;
 			Expression = Expression.Constant(this, typeof(IQueryable<T>));
 			Provider = new InMemoryQueryProvider();
 		}
 
-		public FunctionMappingStore CustomFunctionMappings { get; }
 		public Type ElementType { get { return typeof(T); } }
 		public Expression Expression { get; }
 		public IQueryProvider Provider { get; }

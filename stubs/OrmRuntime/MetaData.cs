@@ -173,10 +173,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 		}
 
-		public virtual IEntityFieldCore[] GetEntityFields(string entityName)
-		{
-			return new IEntityFieldCore[0];
-		}
+		public abstract IEntityFieldCore[] GetEntityFields(string entityName);
 
 		public IInheritanceInfo GetInheritanceInfo(string entityName, bool isPkSide)
 		{

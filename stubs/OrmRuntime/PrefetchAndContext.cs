@@ -12,12 +12,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		private readonly List<IPrefetchPathElement> _elements = new List<IPrefetchPathElement>();
 
+		/// <summary>The root entity type is the type of the entities the path is fetched for; the elements know their types themselves.</summary>
 		public PrefetchPath(int rootEntityType)
 		{
-			RootEntityType = rootEntityType;
 		}
-
-		public int RootEntityType { get; }
 
 		/// <summary>Adds the element; returns it, so that its SubPath can be filled.</summary>
 		public IPrefetchPathElement Add(IPrefetchPathElement elementToAdd)
@@ -45,8 +43,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			RetrievalCollection = retrievalCollection;
 			Relation = relation;
-			ParentEntityType = parentEntityType;
-			DestinationEntityType = destinationEntityType;
 			MaxAmountOfItemsToReturn = maxAmountOfItemsToReturn;
 			Sorter = sorter;
 			Filter = filter;
@@ -58,8 +54,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public IEntityCollection RetrievalCollection { get; }
 		public IEntityRelation Relation { get; }
-		public int ParentEntityType { get; }
-		public int DestinationEntityType { get; }
 		public int MaxAmountOfItemsToReturn { get; }
 		public ISortExpression Sorter { get; }
 		public IPredicateExpression Filter { get; }

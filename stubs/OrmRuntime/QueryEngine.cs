@@ -167,11 +167,12 @@ namespace SD.LLBLGen.Pro.DQE.SqlServer
 			return new Query(sql.ToString(), builder);
 		}
 
-		/// <summary>INSERT of the changed fields that are not identity fields, returning every column.</summary>
+		/// <summary>INSERT of the fields that were set or hold a value (such as a key written before a fetch that found
+		/// no row), identity fields left out; returning every column.</summary>
 		internal Query CreateInsertQuery(IEntityFieldCore[] fields)
 		{
 			var builder = new QueryBuilder();
-			var toInsert = fields.Where(f => f.IsChanged && !f.PersistenceInfo.IsIdentity).ToList();
+			var toInsert = fields.Where(f => (f.IsChanged || f.CurrentValue != null) && !f.PersistenceInfo.IsIdentity).ToList();
 			var sql = new StringBuilder("INSERT INTO ").Append(QueryBuilder.TargetName(fields[0].PersistenceInfo));
 			if(toInsert.Count == 0)
 			{

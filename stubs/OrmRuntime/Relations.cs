@@ -13,17 +13,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private readonly List<IEntityFieldCore> _pkFields = new List<IEntityFieldCore>();
 		private readonly List<IEntityFieldCore> _fkFields = new List<IEntityFieldCore>();
 
+		/// <summary>The relation's kind, the navigator it is mapped on and its side come from the entity classes, which
+		/// already know them; the stand-in needs only the field pairs.</summary>
 		public EntityRelation(RelationType typeOfRelation, string mappedFieldName, bool isPkSide)
 		{
-			TypeOfRelation = typeOfRelation;
-			MappedFieldName = mappedFieldName;
-			StartEntityIsPkSide = isPkSide;
 		}
 
-		public RelationType TypeOfRelation { get; }
-		public string MappedFieldName { get; }
-		/// <summary>True when the entity the relation starts from is the primary key side.</summary>
-		public bool StartEntityIsPkSide { get; }
 		public IList<IEntityFieldCore> PrimaryKeyFields { get { return _pkFields; } }
 		public IList<IEntityFieldCore> ForeignKeyFields { get { return _fkFields; } }
 		public IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
@@ -34,9 +29,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			_pkFields.Add(primaryKeyField);
 			_fkFields.Add(foreignKeyField);
 		}
-
-		internal string PkEntityName { get { return _pkFields[0].ContainingObjectName; } }
-		internal string FkEntityName { get { return _fkFields[0].ContainingObjectName; } }
 	}
 
 	/// <summary>The relations a query joins: entity relations and dynamic relations, in order.</summary>

@@ -19,10 +19,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			_dataAccessProvider = dataAccessProvider;
 			_functionName = Regex.Replace(storedProcedureToCall, @"\[([^\]]*)\]", m => QueryBuilder.Quote(m.Groups[1].Value));
-			ProcedureName = procedureName;
 		}
-
-		public string ProcedureName { get; }
 
 		/// <summary>Calls the procedure and returns the int it returns.</summary>
 		public int Call()

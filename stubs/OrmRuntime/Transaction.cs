@@ -14,6 +14,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private readonly List<ITransactionalElement> _participants = new List<ITransactionalElement>();
 		private readonly DbConnection _connection;
 		private readonly DbTransaction _physicalTransaction;
+		private readonly string _name;
 		private bool _completed;
 
 		protected TransactionBase(IsolationLevel transactionIsolationLevel, string name) : this(transactionIsolationLevel, name, null)
@@ -23,8 +24,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>Opens the connection (from the connection string when given) and begins the transaction.</summary>
 		protected TransactionBase(IsolationLevel transactionIsolationLevel, string name, string connectionString)
 		{
-			TransactionIsolationLevel = transactionIsolationLevel;
-			Name = name;
+			_name = name;
 			_connection = connectionString == null ? CreateConnection() : CreateConnection(connectionString);
 			_connection.Open();
 			_physicalTransaction = _connection.BeginTransaction(transactionIsolationLevel);
@@ -33,8 +33,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		protected abstract DbConnection CreateConnection();
 		protected abstract DbConnection CreateConnection(string connectionStringToUse);
 
-		public string Name { get; }
-		public IsolationLevel TransactionIsolationLevel { get; }
 		public DbConnection ConnectionToUse { get { return _connection; } }
 		public DbTransaction PhysicalTransaction { get { return _physicalTransaction; } }
 
@@ -43,7 +41,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			if(_completed)
 			{
-				throw new InvalidOperationException("The transaction '" + Name + "' has already ended.");
+				throw new InvalidOperationException("The transaction '" + _name + "' has already ended.");
 			}
 			if(!_participants.Contains(elementToAdd))
 			{
