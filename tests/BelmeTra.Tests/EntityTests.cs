@@ -57,6 +57,12 @@ namespace BelmeTra.Tests
 			var log = new RequestLogEntity { RequestLogId = key, Afdeling = "Lak", Method = "POST", Payload = "{}", TimeStamp = new DateTime(2026, 3, 4, 5, 6, 7), Url = "/rooster", UserName = "jan" };
 			Assert.True(log.Save());
 			Assert.Equal("POST", new RequestLogEntity(key).Method);
+
+			// The key written by a fetch that found no row is inserted with the entity.
+			var notFound = new RequestLogEntity(Guid.NewGuid()) { Afdeling = "Lak", Method = "GET", Payload = "", TimeStamp = new DateTime(2026, 3, 4), Url = "/", UserName = "jan" };
+			Assert.True(notFound.IsNew);
+			Assert.True(notFound.Save());
+			Assert.Equal("GET", new RequestLogEntity(notFound.RequestLogId).Method);
 		}
 
 		[Fact]
