@@ -134,19 +134,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			IEntityFields fields = entityToFetch.Fields;
 			Query query = _queryEngine.CreateSelectQuery(AsArray(fields), PrimaryKeyFilter(fields, false), null, null, 1, 0, 0);
-			bool found = Execute(containingTransaction, command =>
-			{
-				using(DbDataReader reader = query.ApplyTo(command).ExecuteReader())
-				{
-					if(!reader.Read())
-					{
-						return false;
-					}
-					ReadRow(reader, fields);
-					return true;
-				}
-			});
-			if(!found)
+			if(!ReadSingleRow(query, fields, containingTransaction))
 			{
 				return false;
 			}
@@ -168,7 +156,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			IEntityFields fields = entity.Fields;
 			Query query = _queryEngine.CreateInsertQuery(AsArray(fields));
-			return ExecuteAndReadBack(query, fields, containingTransaction);
+			return ReadSingleRow(query, fields, containingTransaction);
 		}
 
 		/// <summary>Updates the entity's changed fields and reads its row back. Nothing is sent when no field changed.</summary>
@@ -180,10 +168,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				return true;
 			}
 			Query query = _queryEngine.CreateUpdateQuery(AsArray(fields), PrimaryKeyFilter(fields, true), true);
-			return ExecuteAndReadBack(query, fields, containingTransaction);
+			return ReadSingleRow(query, fields, containingTransaction);
 		}
 
-		private bool ExecuteAndReadBack(Query query, IEntityFields fields, ITransaction containingTransaction)
+		/// <summary>Runs the statement and copies the one row it returns into the fields; false when it returns none.</summary>
+		private bool ReadSingleRow(Query query, IEntityFields fields, ITransaction containingTransaction)
 		{
 			return Execute(containingTransaction, command =>
 			{
@@ -333,9 +322,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 					{
 						filter.AddWithAnd(element.Filter);
 					}
-					DaoBase dao = collection.CreateDao();
-					dao.EntityFactoryToUse = collection.EntityFactoryToUse;
-					dao.PerformGetMultiAction(containingTransaction, collection, element.MaxAmountOfItemsToReturn, element.Sorter, filter, element.FilterRelations, null, null, 0, 0);
+					collection.Transaction = containingTransaction;
+					collection.GetMulti(filter, element.MaxAmountOfItemsToReturn, element.Sorter, element.FilterRelations, 0, 0);
 				}
 				List<EntityBase> related = collection.Entities.Select(e => contextToUse == null ? e : (EntityBase)contextToUse.Get(e)).ToList();
 				ILookup<object, EntityBase> relatedByKey = related.ToLookup(e => e.Fields[relatedField.FieldIndex].CurrentValue);

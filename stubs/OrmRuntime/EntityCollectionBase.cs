@@ -17,7 +17,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>Adds an entity read from the database, unless the collection already holds one with the same key.</summary>
 		void AddFetched(IEntity entity, HashSet<string> keysHeld);
 		IEnumerable<EntityBase> Entities { get; }
-		DaoBase CreateDao();
+		bool GetMulti(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IRelationCollection relations, int pageNumber, int pageSize);
 	}
 
 	/// <summary>Base of the entity collections: an ordered set of entities, optionally the 1:n side of a containing entity.</summary>
@@ -161,11 +161,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				return;
 			}
 			Add((TEntity)entity);
-		}
-
-		DaoBase IEntityCollectionInternal.CreateDao()
-		{
-			return (DaoBase)CreateDAOInstance();
 		}
 
 		/// <summary>The entities of a graph with cycles are complete only once the whole graph is deserialized.</summary>

@@ -26,8 +26,14 @@ namespace SD.LLBLGen.Pro.LinqSupportClasses
 		IEntityCollection CreateEntityCollection(Type typeOfEntity);
 	}
 
+	/// <summary>A data source as the query provider sees it: the entities it fetches.</summary>
+	internal interface IFetchingDataSource
+	{
+		IQueryable FetchAll();
+	}
+
 	/// <summary>The query root of the entities of T.</summary>
-	public class DataSource<T> : IDataSource, IOrderedQueryable<T> where T : class
+	public class DataSource<T> : IDataSource, IOrderedQueryable<T>, IFetchingDataSource where T : class
 	{
 		private readonly ITransaction _transactionToUse;
 		private readonly IElementCreator _elementCreator;
@@ -48,14 +54,12 @@ namespace SD.LLBLGen.Pro.LinqSupportClasses
 		public IQueryProvider Provider { get; }
 
 		/// <summary>All entities of T from the database, read in the data source's transaction; with a context, as the context's instances.</summary>
-		internal IQueryable<T> FetchAll()
+		IQueryable IFetchingDataSource.FetchAll()
 		{
-			IEntityCollection collection = _elementCreator.CreateEntityCollection(typeof(T));
+			var collection = (IEntityCollectionInternal)_elementCreator.CreateEntityCollection(typeof(T));
 			collection.Transaction = _transactionToUse;
-			var dao = ((IEntityCollectionInternal)collection).CreateDao();
-			dao.EntityFactoryToUse = collection.EntityFactoryToUse;
-			dao.PerformGetMultiAction(_transactionToUse, collection, 0, null, null, null, null, null, 0, 0);
-			IEnumerable<EntityBase> entities = ((IEntityCollectionInternal)collection).Entities;
+			collection.GetMulti(null, 0, null, null, 0, 0);
+			IEnumerable<EntityBase> entities = collection.Entities;
 			if(_contextToUse != null)
 			{
 				entities = entities.Select(e => (EntityBase)_contextToUse.Get(e));
@@ -110,10 +114,10 @@ namespace SD.LLBLGen.Pro.LinqSupportClasses
 		{
 			protected override Expression VisitConstant(ConstantExpression node)
 			{
-				if(node.Value is IDataSource)
+				var dataSource = node.Value as IFetchingDataSource;
+				if(dataSource != null)
 				{
-					object entities = node.Value.GetType().GetMethod("FetchAll", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(node.Value, null);
-					return Expression.Constant(entities, node.Type);
+					return Expression.Constant(dataSource.FetchAll(), node.Type);
 				}
 				return base.VisitConstant(node);
 			}
