@@ -92,9 +92,9 @@ namespace BelmeTra.DaoClasses
 			IPredicateExpression filter = new PredicateExpression();
 			if(lijnInstance!=null)
 			{
-				// Field index 1 must be the column holding the line id; the cast throws if the
+				// The LijnId column is compared with the line id; the cast throws if the
 				// passed entity is not a LijnEntity.
-				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[1], ComparisonOperator.Equal, ((LijnEntity)lijnInstance).LijnId));
+				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)GeblokkeerdeDatumLijnFieldIndex.LijnId], ComparisonOperator.Equal, ((LijnEntity)lijnInstance).LijnId));
 			}
 			return filter;
 		}

@@ -93,16 +93,16 @@ namespace BelmeTra.DaoClasses
 			IPredicateExpression filter = new PredicateExpression();
 			if(actiefPersoneelInstance!=null)
 			{
-				// Field index 5 holds the PersoneelsId; the cast throws if the entity is not an
+				// The PersoneelsId column is compared; the cast throws if the entity is not an
 				// ActiefPersoneelEntity.
-				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[5], ComparisonOperator.Equal, ((ActiefPersoneelEntity)actiefPersoneelInstance).PersoneelsId));
+				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)GeblokkeerdeDatumPersoneelFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((ActiefPersoneelEntity)actiefPersoneelInstance).PersoneelsId));
 			}
-			// Given both instances, two conditions on field 5 are added, so a row matches only if
+			// Given both instances, two conditions on PersoneelsId are added, so a row matches only if
 			// both ids are equal; for example ids 7 and 9 match no rows.
 			if(personeelInstance!=null)
 			{
 				// The cast throws if this entity is not a PersoneelEntity.
-				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[5], ComparisonOperator.Equal, ((PersoneelEntity)personeelInstance).PersoneelsId));
+				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)GeblokkeerdeDatumPersoneelFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((PersoneelEntity)personeelInstance).PersoneelsId));
 			}
 			return filter;
 		}

@@ -86,9 +86,9 @@ namespace BelmeTra.DaoClasses
 			IPredicateExpression filter = new PredicateExpression();
 			if(afdelingInstance!=null)
 			{
-				// Field index 0 is compared with the AfdelingsId; the cast throws if the entity is
+				// The AfdelingsId column is compared with the AfdelingsId; the cast throws if the entity is
 				// not an AfdelingEntity.
-				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[0], ComparisonOperator.Equal, ((AfdelingEntity)afdelingInstance).AfdelingsId));
+				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)ImportkostenplaatsFieldIndex.AfdelingsId], ComparisonOperator.Equal, ((AfdelingEntity)afdelingInstance).AfdelingsId));
 			}
 			return filter;
 		}

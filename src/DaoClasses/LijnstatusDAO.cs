@@ -85,9 +85,9 @@ namespace BelmeTra.DaoClasses
 			IPredicateExpression filter = new PredicateExpression();
 			if(personeelsactiviteitInstance!=null)
 			{
-				// Field index 7 is compared with the PersoneelsactiviteitId; the cast throws if
+				// The PersoneelsactiviteitId column is compared with the PersoneelsactiviteitId; the cast throws if
 				// the entity is not a PersoneelsactiviteitEntity.
-				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[7], ComparisonOperator.Equal, ((PersoneelsactiviteitEntity)personeelsactiviteitInstance).PersoneelsactiviteitId));
+				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)LijnstatusFieldIndex.PersoneelsactiviteitId], ComparisonOperator.Equal, ((PersoneelsactiviteitEntity)personeelsactiviteitInstance).PersoneelsactiviteitId));
 			}
 			return filter;
 		}

@@ -84,9 +84,9 @@ namespace BelmeTra.DaoClasses
 			IPredicateExpression filter = new PredicateExpression();
 			if(afdelingInstance!=null)
 			{
-				// Field index 2 is compared with the AfdelingsId; the cast throws if the entity is
+				// The AfdelingsId column is compared with the AfdelingsId; the cast throws if the entity is
 				// not an AfdelingEntity.
-				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[2], ComparisonOperator.Equal, ((AfdelingEntity)afdelingInstance).AfdelingsId));
+				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)OrderFieldIndex.AfdelingsId], ComparisonOperator.Equal, ((AfdelingEntity)afdelingInstance).AfdelingsId));
 			}
 			return filter;
 		}

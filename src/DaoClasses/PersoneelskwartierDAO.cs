@@ -5,7 +5,7 @@ namespace BelmeTra.DaoClasses
 	{
 		/// <summary>Creates a new PersoneelskwartierDAO.</summary>
 		public PersoneelskwartierDAO() : 
-				base((SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType) 0, "PersoneelskwartierEntity", new BelmeTra.FactoryClasses.PersoneelskwartierEntityFactory())
+				base(SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, "PersoneelskwartierEntity", new BelmeTra.FactoryClasses.PersoneelskwartierEntityFactory())
 		{
 		}
 

@@ -5,7 +5,7 @@ namespace BelmeTra.DaoClasses
 	{
 		/// <summary>Creates a new PersoneelsroosterDAO.</summary>
 		public PersoneelsroosterDAO() : 
-				base((SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType) 0, "PersoneelsroosterEntity", new BelmeTra.FactoryClasses.PersoneelsroosterEntityFactory())
+				base(SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, "PersoneelsroosterEntity", new BelmeTra.FactoryClasses.PersoneelsroosterEntityFactory())
 		{
 		}
 

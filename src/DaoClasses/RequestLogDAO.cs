@@ -5,7 +5,7 @@ namespace BelmeTra.DaoClasses
 	{
 		/// <summary>Creates a new RequestLogDAO.</summary>
 		public RequestLogDAO() : 
-				base((SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType) 0, "RequestLogEntity", new BelmeTra.FactoryClasses.RequestLogEntityFactory())
+				base(SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, "RequestLogEntity", new BelmeTra.FactoryClasses.RequestLogEntityFactory())
 		{
 		}
 	}

@@ -5,7 +5,7 @@ namespace BelmeTra.DaoClasses
 	{
 		/// <summary>Creates a new SchemaVersionDAO.</summary>
 		public SchemaVersionDAO() : 
-				base((SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType) 0, "SchemaVersionEntity", new BelmeTra.FactoryClasses.SchemaVersionEntityFactory())
+				base(SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, "SchemaVersionEntity", new BelmeTra.FactoryClasses.SchemaVersionEntityFactory())
 		{
 		}
 	}

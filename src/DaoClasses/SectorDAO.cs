@@ -5,7 +5,7 @@ namespace BelmeTra.DaoClasses
 	{
 		/// <summary>Creates a new SectorDAO.</summary>
 		public SectorDAO() : 
-				base((SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType) 0, "SectorEntity", new BelmeTra.FactoryClasses.SectorEntityFactory())
+				base(SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, "SectorEntity", new BelmeTra.FactoryClasses.SectorEntityFactory())
 		{
 		}
 

@@ -994,7 +994,7 @@ namespace BelmeTra.EntityClasses
 			try
 			{
 				OnFetch();
-				this.Fields[10].ForcedCurrentValueWrite(personeelsId);
+				this.Fields[(int)ActiefPersoneelFieldIndex.PersoneelsId].ForcedCurrentValueWrite(personeelsId);
 				CreateDAOInstance().FetchExisting(this, this.Transaction, prefetchPathToUse, contextToUse, excludedIncludedFields);
 				return (this.Fields.State == EntityState.Fetched);
 			}

@@ -1193,56 +1193,56 @@ namespace BelmeTra.EntityClasses
 			// Indexes [0] of the relation list, so this only works while GetRelationsForField
 			// knows the name "ActiefPersoneel". Each access creates a new element and a new
 			// collection.
-			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.ActiefPersoneelCollection(), (IEntityRelation)GetRelationsForField("ActiefPersoneel")[0], 1, 0, 0, null, null, null, "ActiefPersoneel", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.ActiefPersoneelCollection(), (IEntityRelation)GetRelationsForField("ActiefPersoneel")[0], (int)BelmeTra.EntityType.AfdelingEntity, (int)BelmeTra.EntityType.ActiefPersoneelEntity, 0, null, null, null, "ActiefPersoneel", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a prefetch path element which contains the definition of the object graph needed to materialize a full graph of all related entities of
 		/// type 'ActiefPersoneels' to be used in a Prefetch Path </summary>
 		public static IPrefetchPathElement PrefetchPathActiefPersoneelViaWerkafdeling 
 		{ 
-			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.ActiefPersoneelCollection(), (IEntityRelation)GetRelationsForField("ActiefPersoneelViaWerkafdeling")[0], 1, 0, 0, null, null, null, "ActiefPersoneelViaWerkafdeling", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.ActiefPersoneelCollection(), (IEntityRelation)GetRelationsForField("ActiefPersoneelViaWerkafdeling")[0], (int)BelmeTra.EntityType.AfdelingEntity, (int)BelmeTra.EntityType.ActiefPersoneelEntity, 0, null, null, null, "ActiefPersoneelViaWerkafdeling", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a prefetch path element which contains the definition of the object graph needed to materialize a full graph of all related entities of
 		/// type 'GeblokkeerdeDatumsAfdelingen' to be used in a Prefetch Path </summary>
 		public static IPrefetchPathElement PrefetchPathGeblokkeerdeDatumsAfdelingen 
 		{ 
-			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.GeblokkeerdeDatumAfdelingCollection(), (IEntityRelation)GetRelationsForField("GeblokkeerdeDatumsAfdelingen")[0], 1, 6, 0, null, null, null, "GeblokkeerdeDatumsAfdelingen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.GeblokkeerdeDatumAfdelingCollection(), (IEntityRelation)GetRelationsForField("GeblokkeerdeDatumsAfdelingen")[0], (int)BelmeTra.EntityType.AfdelingEntity, (int)BelmeTra.EntityType.GeblokkeerdeDatumAfdelingEntity, 0, null, null, null, "GeblokkeerdeDatumsAfdelingen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a prefetch path element which contains the definition of the object graph needed to materialize a full graph of all related entities of
 		/// type 'Importkostenplaatsens' to be used in a Prefetch Path </summary>
 		public static IPrefetchPathElement PrefetchPathImportkostenplaatsens 
 		{ 
-			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.ImportkostenplaatsCollection(), (IEntityRelation)GetRelationsForField("Importkostenplaatsens")[0], 1, 10, 0, null, null, null, "Importkostenplaatsens", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.ImportkostenplaatsCollection(), (IEntityRelation)GetRelationsForField("Importkostenplaatsens")[0], (int)BelmeTra.EntityType.AfdelingEntity, (int)BelmeTra.EntityType.ImportkostenplaatsEntity, 0, null, null, null, "Importkostenplaatsens", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a prefetch path element which contains the definition of the object graph needed to materialize a full graph of all related entities of
 		/// type 'Lijnen' to be used in a Prefetch Path </summary>
 		public static IPrefetchPathElement PrefetchPathLijnen 
 		{ 
-			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.LijnCollection(), (IEntityRelation)GetRelationsForField("Lijnen")[0], 1, 12, 0, null, null, null, "Lijnen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.LijnCollection(), (IEntityRelation)GetRelationsForField("Lijnen")[0], (int)BelmeTra.EntityType.AfdelingEntity, (int)BelmeTra.EntityType.LijnEntity, 0, null, null, null, "Lijnen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a prefetch path element which contains the definition of the object graph needed to materialize a full graph of all related entities of
 		/// type 'Orders' to be used in a Prefetch Path </summary>
 		public static IPrefetchPathElement PrefetchPathOrders 
 		{ 
-			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.OrderCollection(), (IEntityRelation)GetRelationsForField("Orders")[0], 1, 14, 0, null, null, null, "Orders", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.OrderCollection(), (IEntityRelation)GetRelationsForField("Orders")[0], (int)BelmeTra.EntityType.AfdelingEntity, (int)BelmeTra.EntityType.OrderEntity, 0, null, null, null, "Orders", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a prefetch path element which contains the definition of the object graph needed to materialize a full graph of all related entities of
 		/// type 'OrderWerkafdelingen' to be used in a Prefetch Path </summary>
 		public static IPrefetchPathElement PrefetchPathOrderWerkafdelingen 
 		{ 
-			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.OrderWerkafdelingCollection(), (IEntityRelation)GetRelationsForField("OrderWerkafdelingen")[0], 1, 18, 0, null, null, null, "OrderWerkafdelingen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.OrderWerkafdelingCollection(), (IEntityRelation)GetRelationsForField("OrderWerkafdelingen")[0], (int)BelmeTra.EntityType.AfdelingEntity, (int)BelmeTra.EntityType.OrderWerkafdelingEntity, 0, null, null, null, "OrderWerkafdelingen", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a prefetch path element which contains the definition of the object graph needed to materialize a full graph of all related entities of
 		/// type 'Personeel' to be used in a Prefetch Path </summary>
 		public static IPrefetchPathElement PrefetchPathPersoneel 
 		{ 
-			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.PersoneelCollection(), (IEntityRelation)GetRelationsForField("Personeel")[0], 1, 19, 0, null, null, null, "Personeel", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.PersoneelCollection(), (IEntityRelation)GetRelationsForField("Personeel")[0], (int)BelmeTra.EntityType.AfdelingEntity, (int)BelmeTra.EntityType.PersoneelEntity, 0, null, null, null, "Personeel", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Returns a prefetch path element which contains the definition of the object graph needed to materialize a full graph of all related entities of
@@ -1251,7 +1251,7 @@ namespace BelmeTra.EntityClasses
 		{ 
 			// Uses the PersoneelEntityUsingWerkafdelingsId relation through its own field name, so
 			// prefetched rows land in PersoneelViaWerkafdeling and not in Personeel.
-			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.PersoneelCollection(), (IEntityRelation)GetRelationsForField("PersoneelViaWerkafdeling")[0], 1, 19, 0, null, null, null, "PersoneelViaWerkafdeling", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.PersoneelCollection(), (IEntityRelation)GetRelationsForField("PersoneelViaWerkafdeling")[0], (int)BelmeTra.EntityType.AfdelingEntity, (int)BelmeTra.EntityType.PersoneelEntity, 0, null, null, null, "PersoneelViaWerkafdeling", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Gets a list of static values which is supposed to be used for custom properties.</summary>
@@ -1484,7 +1484,7 @@ namespace BelmeTra.EntityClasses
 		[Browsable(false), XmlIgnore]
 		protected override int LLBLGenProEntityTypeValue 
 		{ 
-			get { return 1;}
+			get { return (int)EntityType.AfdelingEntity;}
 		}
 		#endregion
 

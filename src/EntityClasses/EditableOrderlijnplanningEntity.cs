@@ -865,7 +865,7 @@ namespace BelmeTra.EntityClasses
 			try
 			{
 				OnFetch();
-				this.Fields[8].ForcedCurrentValueWrite(orderlijnplanningId);
+				this.Fields[(int)EditableOrderlijnplanningFieldIndex.OrderlijnplanningId].ForcedCurrentValueWrite(orderlijnplanningId);
 				IDao dao = this.CreateDAOInstance();
 				dao.FetchExisting(this, this.Transaction, prefetchPathToUse, contextToUse, excludedIncludedFields);
 				return (this.Fields.State == EntityState.Fetched);

@@ -392,7 +392,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 			try
 			{
 				OnFetch();
-				this.Fields[4].ForcedCurrentValueWrite(orderstatusId);
+				this.Fields[(int)OrderstatusFieldIndex.OrderstatusId].ForcedCurrentValueWrite(orderstatusId);
 				CreateDAOInstance().FetchExisting(this, this.Transaction, prefetchPathToUse, contextToUse, excludedIncludedFields);
 				return (this.Fields.State == EntityState.Fetched);
 			}
@@ -431,7 +431,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 		/// <summary>Returns a new IPrefetchPathElement object which contains in it the information to prefetch the Orderroosters property of the Entity Orderstatus</summary>
 		public static IPrefetchPathElement PrefetchPathOrderroosters
 		{
-			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.OrderroosterCollection(), (IEntityRelation)GetRelationsForField("Orderroosters")[0], 17, 16, 0, null, null, null, "Orderroosters", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.OrderroosterCollection(), (IEntityRelation)GetRelationsForField("Orderroosters")[0], (int)BelmeTra.EntityType.OrderstatusEntity, (int)BelmeTra.EntityType.OrderroosterEntity, 0, null, null, null, "Orderroosters", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> The custom properties for the type of this entity instance.</summary>
@@ -472,36 +472,36 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 		/// <summary> The BijgewerktDoorGebruiker property of the Entity Orderstatus</summary>
 		public virtual System.String BijgewerktDoorGebruiker
 		{
-			get { return (System.String)GetValue(0, true); }
-			set	{ SetValue(0, value, true); }
+			get { return (System.String)GetValue((int)OrderstatusFieldIndex.BijgewerktDoorGebruiker, true); }
+			set	{ SetValue((int)OrderstatusFieldIndex.BijgewerktDoorGebruiker, value, true); }
 		}
 
 		/// <summary> The DatumAangemaakt property of the Entity Orderstatus</summary>
 		public virtual Nullable<System.DateTime> DatumAangemaakt
 		{
-			get { return (Nullable<System.DateTime>)GetValue(1, false); }
-			set	{ SetValue(1, value, true); }
+			get { return (Nullable<System.DateTime>)GetValue((int)OrderstatusFieldIndex.DatumAangemaakt, false); }
+			set	{ SetValue((int)OrderstatusFieldIndex.DatumAangemaakt, value, true); }
 		}
 
 		/// <summary> The DatumBijgewerkt property of the Entity Orderstatus</summary>
 		public virtual Nullable<System.DateTime> DatumBijgewerkt
 		{
-			get { return (Nullable<System.DateTime>)GetValue(2, false); }
-			set	{ SetValue(2, value, true); }
+			get { return (Nullable<System.DateTime>)GetValue((int)OrderstatusFieldIndex.DatumBijgewerkt, false); }
+			set	{ SetValue((int)OrderstatusFieldIndex.DatumBijgewerkt, value, true); }
 		}
 
 		/// <summary> The Naam property of the Entity Orderstatus</summary>
 		public virtual System.String Naam
 		{
-			get { return (System.String)GetValue(3, true); }
-			set	{ SetValue(3, value, true); }
+			get { return (System.String)GetValue((int)OrderstatusFieldIndex.Naam, true); }
+			set	{ SetValue((int)OrderstatusFieldIndex.Naam, value, true); }
 		}
 
 		/// <summary> The OrderstatusId property of the Entity Orderstatus</summary>
 		public virtual System.Int32 OrderstatusId
 		{
-			get { return (System.Int32)GetValue(4, true); }
-			set	{ SetValue(4, value, true); }
+			get { return (System.Int32)GetValue((int)OrderstatusFieldIndex.OrderstatusId, true); }
+			set	{ SetValue((int)OrderstatusFieldIndex.OrderstatusId, value, true); }
 		}
 
 		/// <summary> Represents the navigator which is mapped onto the association 'Orderstatus.Orderroosters - Orderrooster.Orderstatu (1:n)'</summary>
@@ -545,7 +545,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 		/// <summary>Returns an integer value which represents the entity type number of this entity, when the entity would've been defined in an unified enum which holds entity type numbers for all entities in this model.
 		/// This value is mainly used for support for e.g. TargetPerEntity inheritance hierarchy fetches in adapter/selfservicing</summary>
 		[Browsable(false), XmlIgnore]
-		protected override int LLBLGenProEntityTypeValue { get { return 17;} }
+		protected override int LLBLGenProEntityTypeValue { get { return (int)EntityType.OrderstatusEntity;} }
 		#endregion
 
 		/// <summary>Holds the names of the related-entity members of this entity.</summary>

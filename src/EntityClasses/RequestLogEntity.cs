@@ -358,9 +358,7 @@ namespace BelmeTra.EntityClasses
 		[global::System.ComponentModel.Browsable(false), global::System.Xml.Serialization.XmlIgnore]
 		protected override int LLBLGenProEntityTypeValue
 		{
-			// The type value 23 identifies this entity type to the framework; it must match the
-			// value the framework expects for this entity.
-			get { return 23;}
+			get { return (int)EntityType.RequestLogEntity;}
 		}
 
 		/// <summary>Fetches the entity with the PK specified into this instance.</summary>

@@ -279,9 +279,7 @@ namespace BelmeTra.EntityClasses
 		[global::System.ComponentModel.Browsable(false), global::System.Xml.Serialization.XmlIgnore]
 		protected override int LLBLGenProEntityTypeValue
 		{
-			// This is a literal, not a reference to BelmeTra.EntityType, so it must be kept equal
-			// to this entity's value in that enum by hand.
-			get { return 24; }
+			get { return (int)EntityType.SchemaVersionEntity; }
 		}
 
 		#endregion
