@@ -182,7 +182,7 @@ namespace BelmeTra.CollectionClasses
 			{
 				fields[0].ExpressionToApply = expressionToExecute;
 			}
-			if(fields[0].AggregateFunctionToApply == AggregateFunction.None ||(AggregateFunction)aggregateToApply != AggregateFunction.None)
+			if(fields[0].AggregateFunctionToApply == AggregateFunction.None || aggregateToApply != AggregateFunction.None)
 			{
 				fields[0].AggregateFunctionToApply = aggregateToApply;
 			}

@@ -160,11 +160,7 @@ namespace BelmeTra.CollectionClasses
 		/// <returns>Filled datatable</returns>
 		public static System.Data.DataTable GetMultiAsDataTable(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate selectFilter, long maxNumberOfItemsToReturn, SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sortClauses, SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations, int pageNumber, int pageSize)
 		{
-			// The factory's IDao is cast with 'as' to the concrete DAO type, because
-			// GetMultiAsDataTable with this argument list belongs to that class. If the factory
-			// ever returned another type, dao would be null and the next line would throw a
-			// NullReferenceException.
-			BelmeTra.DaoClasses.GeblokkeerdeDatumPersoneelDAO dao = (BelmeTra.FactoryClasses.DAOFactory.CreateGeblokkeerdeDatumPersoneelDAO() as BelmeTra.DaoClasses.GeblokkeerdeDatumPersoneelDAO);
+			BelmeTra.DaoClasses.GeblokkeerdeDatumPersoneelDAO dao = BelmeTra.FactoryClasses.DAOFactory.CreateGeblokkeerdeDatumPersoneelDAO();
 			// The argument order differs from this method's own: the limit and sort come first and
 			// selectFilter third. Keep that order when editing.
 			return dao.GetMultiAsDataTable(maxNumberOfItemsToReturn, sortClauses, selectFilter, relations, pageNumber, pageSize);

@@ -160,9 +160,7 @@ namespace BelmeTra.CollectionClasses
 		/// <param name="pageSize">The amount of rows per page</param>
 		public static System.Data.DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IRelationCollection relations, int pageNumber, int pageSize)
 		{
-			// The cast ties this method to the concrete OrderDAO type. If DAOFactory ever returns
-			// another IDao implementation, this throws InvalidCastException.
-			DaoClasses.OrderDAO dao = ((DaoClasses.OrderDAO)DAOFactory.CreateOrderDAO());
+			DaoClasses.OrderDAO dao = DAOFactory.CreateOrderDAO();
 			// This is static and takes no transaction, so it runs outside any transaction held by
 			// a collection instance.
 			return dao.GetMultiAsDataTable(maxNumberOfItemsToReturn, sortClauses, selectFilter, relations, pageNumber, pageSize);

@@ -218,9 +218,8 @@ namespace BelmeTra.CollectionClasses
 		public static System.Data.DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IRelationCollection relations, int pageNumber, int pageSize)
 		{
 			// The method is static, so no Transaction, limit or sort order of an instance takes
-			// part. The cast throws InvalidCastException if the factory returns a type other than
-			// OrderWerkafdelingDAO.
-			OrderWerkafdelingDAO dao = (OrderWerkafdelingDAO)DAOFactory.CreateOrderWerkafdelingDAO();
+			// part.
+			OrderWerkafdelingDAO dao = DAOFactory.CreateOrderWerkafdelingDAO();
 			// The DAO takes the filter after the sort clauses, a different order from this
 			// method's parameters; keep it when editing.
 			return dao.GetMultiAsDataTable(maxNumberOfItemsToReturn, sortClauses, selectFilter, relations, pageNumber, pageSize);

@@ -193,9 +193,7 @@ namespace BelmeTra.CollectionClasses
 		/// <param name="pageSize">The amount of rows per page</param>
 		public static System.Data.DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IRelationCollection relations, int pageNumber, int pageSize)
 		{
-			// The cast requires the factory to return the concrete OrderlijnplanningDAO. Any other
-			// IDao implementation throws InvalidCastException here.
-			DaoClasses.OrderlijnplanningDAO dao = ((DaoClasses.OrderlijnplanningDAO)DAOFactory.CreateOrderlijnplanningDAO());
+			DaoClasses.OrderlijnplanningDAO dao = DAOFactory.CreateOrderlijnplanningDAO();
 			// This is static, so it runs without any collection's transaction. Relations must
 			// cover every joined field used in the filter or the sort.
 			return dao.GetMultiAsDataTable(maxNumberOfItemsToReturn, sortClauses, selectFilter, relations, pageNumber, pageSize);

@@ -220,9 +220,8 @@ namespace BelmeTra.CollectionClasses
 		public static System.Data.DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IRelationCollection relations, int pageNumber, int pageSize)
 		{
 			// The method is static, so it uses no collection state: no Transaction, limit or sort
-			// order of an instance takes part. The cast requires the factory to return the
-			// OrderroosterDAO type and throws InvalidCastException otherwise.
-			OrderroosterDAO dao = (OrderroosterDAO)DAOFactory.CreateOrderroosterDAO();
+			// order of an instance takes part.
+			OrderroosterDAO dao = DAOFactory.CreateOrderroosterDAO();
 			// The DAO takes the filter after the sort clauses, which is a different order from
 			// this method's own parameters, so keep the order when editing this call.
 			return dao.GetMultiAsDataTable(maxNumberOfItemsToReturn, sortClauses, selectFilter, relations, pageNumber, pageSize);

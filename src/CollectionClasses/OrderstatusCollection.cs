@@ -87,9 +87,8 @@ namespace BelmeTra.CollectionClasses
 		public static System.Data.DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IRelationCollection relations, int pageNumber, int pageSize)
 		{
 			// The method is static, so no Transaction, limit or sort order of an instance takes
-			// part. The cast throws InvalidCastException if the factory returns any type other
-			// than OrderstatusDAO.
-			OrderstatusDAO dao = (OrderstatusDAO)DAOFactory.CreateOrderstatusDAO();
+			// part.
+			OrderstatusDAO dao = DAOFactory.CreateOrderstatusDAO();
 			// The DAO takes the filter after the sort clauses, a different order from this
 			// method's parameters; keep it when editing.
 			return dao.GetMultiAsDataTable(maxNumberOfItemsToReturn, sortClauses, selectFilter, relations, pageNumber, pageSize);

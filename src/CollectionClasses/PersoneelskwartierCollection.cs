@@ -198,7 +198,7 @@ namespace BelmeTra.CollectionClasses
 		/// <returns>A loaded DataTable instance with values filled in from the database</returns>
 		public static DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IRelationCollection relations, int pageNumber, int pageSize)
 		{
-			PersoneelskwartierDAO dao = (PersoneelskwartierDAO)DAOFactory.CreatePersoneelskwartierDAO();
+			PersoneelskwartierDAO dao = DAOFactory.CreatePersoneelskwartierDAO();
 			return dao.GetMultiAsDataTable(maxNumberOfItemsToReturn, sortClauses, selectFilter, relations, pageNumber, pageSize);
 		}
 

@@ -191,7 +191,7 @@ namespace BelmeTra.CollectionClasses
 		/// <returns>A loaded DataTable instance with values filled in from the database</returns>
 		public static DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IRelationCollection relations, int pageNumber, int pageSize)
 		{
-			PersoneelsroosterDAO dao = (PersoneelsroosterDAO)DAOFactory.CreatePersoneelsroosterDAO();
+			PersoneelsroosterDAO dao = DAOFactory.CreatePersoneelsroosterDAO();
 			return dao.GetMultiAsDataTable(maxNumberOfItemsToReturn, sortClauses, selectFilter, relations, pageNumber, pageSize);
 		}
 

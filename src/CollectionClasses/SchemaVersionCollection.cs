@@ -43,7 +43,7 @@ namespace BelmeTra.CollectionClasses
 		{
 			// Forwards with no relations and pageNumber and pageSize both 0, so paging is off and
 			// every matching row up to the limit is loaded into memory.
-			return GetMultiAsDataTable(selectFilter, maxNumberOfItemsToReturn, sortClauses, (IRelationCollection)null, 0, 0);
+			return GetMultiAsDataTable(selectFilter, maxNumberOfItemsToReturn, sortClauses, null, 0, 0);
 		}
 		/// <summary>Gets a datatable with specific elements from the underlying database table. Not recommended for use other than exports, because this routine can take a long time for big tables, and has no paging.</summary>
 		/// <param name="selectFilter">Filter, can be null. If not null, is used as the filter / where clause on the query to execute.</param>

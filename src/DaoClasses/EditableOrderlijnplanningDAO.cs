@@ -82,8 +82,7 @@ namespace BelmeTra.DaoClasses
 
 			// This runs as one direct statement on the table with no concurrency check. The
 			// returned count is the number of rows the database reports.
-			int toReturn = base.DeleteMulti(containingTransaction, filterUsingFK);
-			return toReturn;
+			return base.DeleteMulti(containingTransaction, filterUsingFK);
 		}
 		
         /// <summary>Updates a set of entities from the persistent storage directly. Easier to use than execute a direct query though the adapter, as this method creates all
@@ -110,8 +109,7 @@ namespace BelmeTra.DaoClasses
 			
 			// This runs as one direct statement with no concurrency check. The count is the number
 			// of rows changed.
-			int toReturn = base.UpdateMulti(entityWithNewValues, containingTransaction, filterUsingFK);
-			return toReturn;
+			return base.UpdateMulti(entityWithNewValues, containingTransaction, filterUsingFK);
 		}
 		
 		
@@ -134,29 +132,29 @@ namespace BelmeTra.DaoClasses
 				// argument order alone decides whether EindtijdId or StarttijdId is compared, so a
 				// swapped pair gives no compile error. A non-KwartierEntity argument throws
 				// InvalidCastException here.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.EindtijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierEindInstance).KwartierId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.EindtijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierEindInstance).KwartierId));
 			}
 		
 			if(kwartierStartInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.StarttijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierStartInstance).KwartierId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.StarttijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierStartInstance).KwartierId));
 			}
 		
 			if(lijnInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.LijnId], ComparisonOperator.Equal, ((LijnEntity)lijnInstance).LijnId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.LijnId], ComparisonOperator.Equal, ((LijnEntity)lijnInstance).LijnId));
 			}
 		
 			if(lijnstatusInstance!=null)
 			{
 				// The LijnstatusId column is compared with the status's LijnstatusId, so
 				// lijnstatusInstance must be a LijnstatusEntity or the cast throws.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.LijnstatusId], ComparisonOperator.Equal, ((LijnstatusEntity)lijnstatusInstance).LijnstatusId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.LijnstatusId], ComparisonOperator.Equal, ((LijnstatusEntity)lijnstatusInstance).LijnstatusId));
 			}
 		
 			if(orderInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.OrderId], ComparisonOperator.Equal, ((OrderEntity)orderInstance).OrderId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditableOrderlijnplanningFieldIndex.OrderId], ComparisonOperator.Equal, ((OrderEntity)orderInstance).OrderId));
 			}
 			return filterUsingFK;
 		}

@@ -80,8 +80,7 @@ namespace BelmeTra.DaoClasses
 
 			// One direct statement with no concurrency check. The count is what the database
 			// reports as deleted.
-			int toReturn = base.DeleteMulti(containingTransaction, filterUsingFK);
-			return toReturn;
+			return base.DeleteMulti(containingTransaction, filterUsingFK);
 		}
 		
         /// <summary>Updates a set of entities from the persistent storage directly. Easier to use than execute a direct query though the adapter, as this method creates all
@@ -108,8 +107,7 @@ namespace BelmeTra.DaoClasses
 			
 			// One direct statement with no concurrency check. The count is the number of rows
 			// changed.
-			int toReturn = base.UpdateMulti(entityWithNewValues, containingTransaction, filterUsingFK);
-			return toReturn;
+			return base.UpdateMulti(entityWithNewValues, containingTransaction, filterUsingFK);
 		}
 		
 		
@@ -129,17 +127,17 @@ namespace BelmeTra.DaoClasses
 			{
 				// The PersoneelsId column is matched against the PersoneelsId of an
 				// ActiefPersoneelEntity.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((ActiefPersoneelEntity)actiefPersoneelInstance).PersoneelsId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((ActiefPersoneelEntity)actiefPersoneelInstance).PersoneelsId));
 			}
 		
 			if(kwartierInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.KwartierId], ComparisonOperator.Equal, ((KwartierEntity)kwartierInstance).KwartierId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.KwartierId], ComparisonOperator.Equal, ((KwartierEntity)kwartierInstance).KwartierId));
 			}
 		
 			if(lijnInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.LijnId], ComparisonOperator.Equal, ((LijnEntity)lijnInstance).LijnId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.LijnId], ComparisonOperator.Equal, ((LijnEntity)lijnInstance).LijnId));
 			}
 		
 			if(personeelInstance!=null)
@@ -147,14 +145,14 @@ namespace BelmeTra.DaoClasses
 				// This compares the same PersoneelsId column as the actiefPersoneelInstance
 				// branch. If both instances are given with different PersoneelsId values, the two
 				// equal conditions joined by AND match no rows.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((PersoneelEntity)personeelInstance).PersoneelsId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((PersoneelEntity)personeelInstance).PersoneelsId));
 			}
 		
 			if(personeelsactiviteitInstance!=null)
 			{
 				// Each cast expects the exact entity type named in the parameter; any other type
 				// throws InvalidCastException.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.PersoneelsactiviteitId], ComparisonOperator.Equal, ((PersoneelsactiviteitEntity)personeelsactiviteitInstance).PersoneelsactiviteitId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelskwartierFieldIndex.PersoneelsactiviteitId], ComparisonOperator.Equal, ((PersoneelsactiviteitEntity)personeelsactiviteitInstance).PersoneelsactiviteitId));
 			}
 			return filterUsingFK;
 		}

@@ -74,8 +74,7 @@ namespace BelmeTra.DaoClasses
 
 			// One direct statement with no concurrency check. The count is the number of rows
 			// reported as deleted.
-			int toReturn = base.DeleteMulti(containingTransaction, filterUsingFK);
-			return toReturn;
+			return base.DeleteMulti(containingTransaction, filterUsingFK);
 		}
 		
         /// <summary>Updates a set of entities from the persistent storage directly. Easier to use than execute a direct query though the adapter, as this method creates all
@@ -100,8 +99,7 @@ namespace BelmeTra.DaoClasses
 
 			// One direct statement with no concurrency check. The count is the number of rows
 			// changed.
-			int toReturn = base.UpdateMulti(entityWithNewValues, containingTransaction, filterUsingFK);
-			return toReturn;
+			return base.UpdateMulti(entityWithNewValues, containingTransaction, filterUsingFK);
 		}
 		
 		
@@ -118,26 +116,26 @@ namespace BelmeTra.DaoClasses
 			IPredicateExpression filterUsingFK = new PredicateExpression();
 			if(actiefPersoneelInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((ActiefPersoneelEntity)actiefPersoneelInstance).PersoneelsId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((ActiefPersoneelEntity)actiefPersoneelInstance).PersoneelsId));
 			}
 		
 			if(kwartierEindInstance!=null)
 			{
 				// The two KwartierEntity arguments differ only by position. The eind one is
 				// compared with EindtijdId and the start one with StarttijdId.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.EindtijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierEindInstance).KwartierId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.EindtijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierEindInstance).KwartierId));
 			}
 		
 			if(kwartierStartInstance!=null)
 			{
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.StarttijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierStartInstance).KwartierId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.StarttijdId], ComparisonOperator.Equal, ((KwartierEntity)kwartierStartInstance).KwartierId));
 			}
 		
 			if(personeelInstance!=null)
 			{
 				// This compares the same PersoneelsId column as the actiefPersoneelInstance
 				// branch. If both instances are given with different ids, no row matches.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((PersoneelEntity)personeelInstance).PersoneelsId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)EditablePersoneelsroosterFieldIndex.PersoneelsId], ComparisonOperator.Equal, ((PersoneelEntity)personeelInstance).PersoneelsId));
 			}
 			return filterUsingFK;
 		}

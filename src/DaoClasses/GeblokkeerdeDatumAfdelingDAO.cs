@@ -69,8 +69,7 @@ namespace BelmeTra.DaoClasses
 
 			// One direct statement with no concurrency check. The count is what the database
 			// reports as deleted.
-			int toReturn = base.DeleteMulti(containingTransaction, filterUsingFK);
-			return toReturn;
+			return base.DeleteMulti(containingTransaction, filterUsingFK);
 		}
 		
         /// <summary>Updates a set of entities from the persistent storage directly. Easier to use than execute a direct query though the adapter, as this method creates all
@@ -91,8 +90,7 @@ namespace BelmeTra.DaoClasses
 			
 			// One direct statement with no concurrency check. The count is the number of rows
 			// changed.
-			int toReturn = base.UpdateMulti(entityWithNewValues, containingTransaction, filterUsingFK);
-			return toReturn;
+			return base.UpdateMulti(entityWithNewValues, containingTransaction, filterUsingFK);
 		}
 		
 		
@@ -107,7 +105,7 @@ namespace BelmeTra.DaoClasses
 			{
 				// The department is matched on AfdelingsId. An argument that is not an
 				// AfdelingEntity throws InvalidCastException.
-				filterUsingFK.Add((IPredicate)new FieldCompareValuePredicate(fieldsToReturn[(int)GeblokkeerdeDatumAfdelingFieldIndex.AfdelingsId], ComparisonOperator.Equal, ((AfdelingEntity)afdelingInstance).AfdelingsId));
+				filterUsingFK.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)GeblokkeerdeDatumAfdelingFieldIndex.AfdelingsId], ComparisonOperator.Equal, ((AfdelingEntity)afdelingInstance).AfdelingsId));
 			}
 			return filterUsingFK;
 		}

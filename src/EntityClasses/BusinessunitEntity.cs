@@ -526,7 +526,7 @@ namespace BelmeTra.EntityClasses
 
 
 		/// <summary>Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'Sectoren' for this entity.</summary>
-		public static IPrefetchPathElement PrefetchPathSectoren { get { return new PrefetchPathElement((IEntityCollection)(new BelmeTra.CollectionClasses.SectorCollection()), (IEntityRelation)GetRelationsForField("Sectoren")[0], (int)BelmeTra.EntityType.BusinessunitEntity, (int)BelmeTra.EntityType.SectorEntity, 0, null, null, null, "Sectoren", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
+		public static IPrefetchPathElement PrefetchPathSectoren { get { return new PrefetchPathElement(new BelmeTra.CollectionClasses.SectorCollection(), (IEntityRelation)GetRelationsForField("Sectoren")[0], (int)BelmeTra.EntityType.BusinessunitEntity, (int)BelmeTra.EntityType.SectorEntity, 0, null, null, null, "Sectoren", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); } }
 
 		/// <summary>The custom properties for the type of this entity instance.</summary>
 		[Browsable(false), XmlIgnore]
@@ -556,7 +556,7 @@ namespace BelmeTra.EntityClasses
 			// __LLBLGENPRO_USER_CODE_REGION_START BijgewerktDoorGebruiker_get
 			get { return (System.String)GetValue((int)BusinessunitFieldIndex.BijgewerktDoorGebruiker, true); }
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			set	{ SetValue((int)BusinessunitFieldIndex.BijgewerktDoorGebruiker, (System.String)value, true);	}
+			set	{ SetValue((int)BusinessunitFieldIndex.BijgewerktDoorGebruiker, value, true);	}
 		}
 
 		/// <summary>Gets / sets primary key field 'BusinessunitId'.</summary>
@@ -565,7 +565,7 @@ namespace BelmeTra.EntityClasses
 			// __LLBLGENPRO_USER_CODE_REGION_START BusinessunitId_get
 			get { return (System.Int32)GetValue((int)BusinessunitFieldIndex.BusinessunitId, true); }
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			set	{ SetValue((int)BusinessunitFieldIndex.BusinessunitId, (System.Int32)value, true);	}
+			set	{ SetValue((int)BusinessunitFieldIndex.BusinessunitId, value, true);	}
 		}
 
 		/// <summary>Gets / sets value of field 'Businessunitnaam'</summary>
@@ -574,7 +574,7 @@ namespace BelmeTra.EntityClasses
 			// __LLBLGENPRO_USER_CODE_REGION_START Businessunitnaam_get
 			get { return (System.String)GetValue((int)BusinessunitFieldIndex.Businessunitnaam, true); }
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			set	{ SetValue((int)BusinessunitFieldIndex.Businessunitnaam, (System.String)value, true);	}
+			set	{ SetValue((int)BusinessunitFieldIndex.Businessunitnaam, value, true);	}
 		}
 
 		/// <summary>Gets / sets value of field 'DatumAangemaakt'</summary>
@@ -583,7 +583,7 @@ namespace BelmeTra.EntityClasses
 			// __LLBLGENPRO_USER_CODE_REGION_START DatumAangemaakt_get
 			get { return (System.Nullable<System.DateTime>)GetValue((int)BusinessunitFieldIndex.DatumAangemaakt, false); }
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			set	{ SetValue((int)BusinessunitFieldIndex.DatumAangemaakt, (System.Nullable<System.DateTime>)value, true);	}
+			set	{ SetValue((int)BusinessunitFieldIndex.DatumAangemaakt, value, true);	}
 		}
 
 		/// <summary>Gets / sets value of field 'DatumBijgewerkt'</summary>
@@ -592,7 +592,7 @@ namespace BelmeTra.EntityClasses
 			// __LLBLGENPRO_USER_CODE_REGION_START DatumBijgewerkt_get
 			get { return (System.Nullable<System.DateTime>)GetValue((int)BusinessunitFieldIndex.DatumBijgewerkt, false); }
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			set	{ SetValue((int)BusinessunitFieldIndex.DatumBijgewerkt, (System.Nullable<System.DateTime>)value, true);	}
+			set	{ SetValue((int)BusinessunitFieldIndex.DatumBijgewerkt, value, true);	}
 		}
 
 		/// <summary>Gets / sets value of field 'IsActief'</summary>
@@ -601,7 +601,7 @@ namespace BelmeTra.EntityClasses
 			// __LLBLGENPRO_USER_CODE_REGION_START IsActief_get
 			get { return (System.Boolean)GetValue((int)BusinessunitFieldIndex.IsActief, true); }
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			set	{ SetValue((int)BusinessunitFieldIndex.IsActief, (System.Boolean)value, true);	}
+			set	{ SetValue((int)BusinessunitFieldIndex.IsActief, value, true);	}
 		}
 
 		/// <summary>Gets the BelmeTra.CollectionClasses.SectorCollection object of a related entity collection 'Sectoren'. Also if not fetched into memory, this property will lazy load it by fetching it using the relation specified. In that case it will trigger a database action.</summary>
@@ -647,7 +647,7 @@ namespace BelmeTra.EntityClasses
 		[Browsable(false), XmlIgnore]
 		protected override SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType LLBLGenProIsInHierarchyOfType
 		{
-			get { return (SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType)((int)SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None);}
+			get { return SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None;}
 		}
 
 

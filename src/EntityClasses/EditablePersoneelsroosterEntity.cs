@@ -889,8 +889,7 @@ namespace BelmeTra.EntityClasses
 			{
 				// Index 0 is safe because GetRelationsForField always adds exactly one relation
 				// for these four names; for an unknown name the collection would be empty.
-				IEntityRelation relation = GetRelationsForField("ActiefPersoneel")[0];
-				return new PrefetchPathElement( new BelmeTra.CollectionClasses.ActiefPersoneelCollection(), relation, (int)BelmeTra.EntityType.EditablePersoneelsroosterEntity, (int)BelmeTra.EntityType.ActiefPersoneelEntity, 0, null, null, null, "ActiefPersoneel", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement( new BelmeTra.CollectionClasses.ActiefPersoneelCollection(), GetRelationsForField("ActiefPersoneel")[0], (int)BelmeTra.EntityType.EditablePersoneelsroosterEntity, (int)BelmeTra.EntityType.ActiefPersoneelEntity, 0, null, null, null, "ActiefPersoneel", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		
@@ -900,8 +899,7 @@ namespace BelmeTra.EntityClasses
 		{
 			get
 			{
-				IEntityRelation relation = GetRelationsForField("KwartierEind")[0];
-				return new PrefetchPathElement( new BelmeTra.CollectionClasses.KwartierCollection(), relation, (int)BelmeTra.EntityType.EditablePersoneelsroosterEntity, (int)BelmeTra.EntityType.KwartierEntity, 0, null, null, null, "KwartierEind", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement( new BelmeTra.CollectionClasses.KwartierCollection(), GetRelationsForField("KwartierEind")[0], (int)BelmeTra.EntityType.EditablePersoneelsroosterEntity, (int)BelmeTra.EntityType.KwartierEntity, 0, null, null, null, "KwartierEind", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		
@@ -911,8 +909,7 @@ namespace BelmeTra.EntityClasses
 		{
 			get
 			{
-				IEntityRelation relation = GetRelationsForField("KwartierStart")[0];
-				return new PrefetchPathElement( new BelmeTra.CollectionClasses.KwartierCollection(), relation, (int)BelmeTra.EntityType.EditablePersoneelsroosterEntity, (int)BelmeTra.EntityType.KwartierEntity, 0, null, null, null, "KwartierStart", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement( new BelmeTra.CollectionClasses.KwartierCollection(), GetRelationsForField("KwartierStart")[0], (int)BelmeTra.EntityType.EditablePersoneelsroosterEntity, (int)BelmeTra.EntityType.KwartierEntity, 0, null, null, null, "KwartierStart", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		
@@ -922,8 +919,7 @@ namespace BelmeTra.EntityClasses
 		{
 			get
 			{
-				IEntityRelation relation = GetRelationsForField("Personeel")[0];
-				return new PrefetchPathElement( new BelmeTra.CollectionClasses.PersoneelCollection(), relation, (int)BelmeTra.EntityType.EditablePersoneelsroosterEntity, (int)BelmeTra.EntityType.PersoneelEntity, 0, null, null, null, "Personeel", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement( new BelmeTra.CollectionClasses.PersoneelCollection(), GetRelationsForField("Personeel")[0], (int)BelmeTra.EntityType.EditablePersoneelsroosterEntity, (int)BelmeTra.EntityType.PersoneelEntity, 0, null, null, null, "Personeel", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		

@@ -519,7 +519,7 @@ namespace BelmeTra.EntityClasses
 		{
 			get
 			{
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)new BelmeTra.CollectionClasses.AfdelingCollection(), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("Afdeling")[0], (int)BelmeTra.EntityType.GeblokkeerdeDatumAfdelingEntity, (int)BelmeTra.EntityType.AfdelingEntity, 0, null, null, null, "Afdeling", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new BelmeTra.CollectionClasses.AfdelingCollection(), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("Afdeling")[0], (int)BelmeTra.EntityType.GeblokkeerdeDatumAfdelingEntity, (int)BelmeTra.EntityType.AfdelingEntity, 0, null, null, null, "Afdeling", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

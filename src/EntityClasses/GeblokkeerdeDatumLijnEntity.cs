@@ -400,7 +400,7 @@ namespace BelmeTra.EntityClasses
 		{
 			// Index 0 is used because GetRelationsForField("Lijn") always adds exactly one
 			// relation.
-			get	{ return new PrefetchPathElement((IEntityCollection)new LijnCollection(), (IEntityRelation)GetRelationsForField("Lijn")[0], (int)BelmeTra.EntityType.GeblokkeerdeDatumLijnEntity, (int)BelmeTra.EntityType.LijnEntity, 0, null, null, null, "Lijn", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement(new LijnCollection(), (IEntityRelation)GetRelationsForField("Lijn")[0], (int)BelmeTra.EntityType.GeblokkeerdeDatumLijnEntity, (int)BelmeTra.EntityType.LijnEntity, 0, null, null, null, "Lijn", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>The LijnReturnsNewIfNotFound property of the Entity GeblokkeerdeDatumLijn<br/><br/></summary>
@@ -619,7 +619,7 @@ namespace BelmeTra.EntityClasses
 				// can build its query from them even on an entity that is not new.
 				this.Fields[(int)GeblokkeerdeDatumLijnFieldIndex.Datum].ForcedCurrentValueWrite(datum);
 				this.Fields[(int)GeblokkeerdeDatumLijnFieldIndex.LijnId].ForcedCurrentValueWrite(lijnId);
-				IDao dao = (IDao)CreateDAOInstance();
+				IDao dao = CreateDAOInstance();
 				dao.FetchExisting(this, this.Transaction, prefetchPathToUse, contextToUse, excludedIncludedFields);
 				// Success is judged by the resulting state. A key with no matching row leaves the
 				// entity not Fetched, and the result is false rather than an exception.

@@ -82,7 +82,6 @@ namespace BelmeTra.EntityClasses
 		/// <param name="e">The event parameters</param>
 		private void OnActiefPersoneelPropertyChanged( object sender, PropertyChangedEventArgs e )
 		{
-			string propertyName=e.PropertyName;
 		}
 		/// <summary> Removes the sync logic for member _personeel</summary>
 		/// <param name="signalRelatedEntity">if set to true it will call UnsetRelatedEntity on the referenced entity, otherwise not</param>
@@ -117,7 +116,6 @@ namespace BelmeTra.EntityClasses
 		/// <param name="e">The event parameters</param>
 		private void OnPersoneelPropertyChanged( object sender, PropertyChangedEventArgs e )
 		{
-			string propertyName=e.PropertyName;
 		}
 
 

@@ -126,8 +126,7 @@ namespace BelmeTra.EntityClasses
 			// The only foreign key field is PersoneelsId. Changing it makes both loaded navigators
 			// stale, because ActiefPersoneel and Personeel are both reached through that one
 			// field.
-			GeblokkeerdeDatumPersoneelFieldIndex indexOfFieldChanged = (GeblokkeerdeDatumPersoneelFieldIndex)fieldIndex;
-			switch(indexOfFieldChanged)
+			switch((GeblokkeerdeDatumPersoneelFieldIndex)fieldIndex)
 			{
 				case GeblokkeerdeDatumPersoneelFieldIndex.PersoneelsId:
 					// The arguments are true, false: the old related entity is told to drop this
@@ -342,7 +341,7 @@ namespace BelmeTra.EntityClasses
 				// Index [0] is safe because GetRelationsForField always adds exactly one relation
 				// for this name. Renaming the case label in GetRelationsForField would make this
 				// throw.
-				return new PrefetchPathElement((IEntityCollection)new ActiefPersoneelCollection(), (IEntityRelation)GetRelationsForField("ActiefPersoneel")[0], (int)BelmeTra.EntityType.GeblokkeerdeDatumPersoneelEntity, (int)BelmeTra.EntityType.ActiefPersoneelEntity, 0, null, null, null, "ActiefPersoneel", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement(new ActiefPersoneelCollection(), (IEntityRelation)GetRelationsForField("ActiefPersoneel")[0], (int)BelmeTra.EntityType.GeblokkeerdeDatumPersoneelEntity, (int)BelmeTra.EntityType.ActiefPersoneelEntity, 0, null, null, null, "ActiefPersoneel", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -354,7 +353,7 @@ namespace BelmeTra.EntityClasses
 			{
 				// The same single-relation rule applies as for PrefetchPathActiefPersoneel, keyed
 				// on "Personeel".
-				return new PrefetchPathElement((IEntityCollection)new PersoneelCollection(), (IEntityRelation)GetRelationsForField("Personeel")[0], (int)BelmeTra.EntityType.GeblokkeerdeDatumPersoneelEntity, (int)BelmeTra.EntityType.PersoneelEntity, 0, null, null, null, "Personeel", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new PrefetchPathElement(new PersoneelCollection(), (IEntityRelation)GetRelationsForField("Personeel")[0], (int)BelmeTra.EntityType.GeblokkeerdeDatumPersoneelEntity, (int)BelmeTra.EntityType.PersoneelEntity, 0, null, null, null, "Personeel", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

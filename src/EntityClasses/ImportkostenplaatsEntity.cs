@@ -556,7 +556,7 @@ namespace BelmeTra.EntityClasses
 		{
 			// Index 0 relies on GetRelationsForField returning exactly the Afdeling relation for
 			// this name. Renaming the case there would break this element.
-			get { return new PrefetchPathElement((IEntityCollection)new CollectionClasses.AfdelingCollection(), (IEntityRelation)GetRelationsForField("Afdeling")[0], (int)BelmeTra.EntityType.ImportkostenplaatsEntity, (int)BelmeTra.EntityType.AfdelingEntity, 0, null, null, null, "Afdeling", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement(new CollectionClasses.AfdelingCollection(), (IEntityRelation)GetRelationsForField("Afdeling")[0], (int)BelmeTra.EntityType.ImportkostenplaatsEntity, (int)BelmeTra.EntityType.AfdelingEntity, 0, null, null, null, "Afdeling", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		/// <summary>Gets the custom properties hashtable of this type</summary>
 		[Browsable(false)]

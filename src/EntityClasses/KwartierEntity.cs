@@ -1149,7 +1149,7 @@ namespace BelmeTra.EntityClasses
 			try
 			{
 				OnFetch();
-				((IEntityFieldCore)this.Fields[(int)KwartierFieldIndex.KwartierId]).ForcedCurrentValueWrite(kwartierId);
+				this.Fields[(int)KwartierFieldIndex.KwartierId].ForcedCurrentValueWrite(kwartierId);
 				CreateDAOInstance().FetchExisting(this, this.Transaction, prefetchPathToUse, contextToUse, excludedIncludedFields);
 				return (this.Fields.State == EntityState.Fetched);
 			}

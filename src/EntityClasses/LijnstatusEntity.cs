@@ -650,15 +650,14 @@ namespace BelmeTra.EntityClasses
 			try
 			{
 				OnFetch();
-				((IEntityFieldCore)this.Fields[(int)LijnstatusFieldIndex.LijnstatusId]).ForcedCurrentValueWrite(lijnstatusId);
+				this.Fields[(int)LijnstatusFieldIndex.LijnstatusId].ForcedCurrentValueWrite(lijnstatusId);
 				
 				// __LLBLGENPRO_USER_CODE_REGION_START InnerFetch
 				
 				// __LLBLGENPRO_USER_CODE_REGION_END
 				IDao dao = CreateDAOInstance();
 				dao.FetchExisting(this, this.Transaction, prefetchPathToUse, contextToUse, excludedIncludedFields);
-				bool fetchResult = (this.Fields.State == EntityState.Fetched);
-				return fetchResult;
+				return (this.Fields.State == EntityState.Fetched);
 			}
 			finally
 			{

@@ -1001,11 +1001,9 @@ namespace BelmeTra.EntityClasses
 		{
 			get
 			{
-				IEntityCollection relatedEntityCollection = new BelmeTra.CollectionClasses.EditableOrderlijnplanningCollection();
 				// Index 0 is valid only because GetRelationsForField returns exactly one relation
 				// for each of these fixed names. An unknown name would give an empty collection.
-				IEntityRelation relation = (IEntityRelation)GetRelationsForField("EditableOrderlijnplanningen")[0];
-				return new PrefetchPathElement(relatedEntityCollection, relation, (int)EntityType.OrderEntity, (int)EntityType.EditableOrderlijnplanningEntity, 0, null, null, null, "EditableOrderlijnplanningen", RelationType.OneToMany);
+				return new PrefetchPathElement(new BelmeTra.CollectionClasses.EditableOrderlijnplanningCollection(), (IEntityRelation)GetRelationsForField("EditableOrderlijnplanningen")[0], (int)EntityType.OrderEntity, (int)EntityType.EditableOrderlijnplanningEntity, 0, null, null, null, "EditableOrderlijnplanningen", RelationType.OneToMany);
 			}
 		}
 		/// <summary> Returns prefetch path element which can be used for eager loading of related entities.</summary>
@@ -1013,9 +1011,7 @@ namespace BelmeTra.EntityClasses
 		{
 			get
 			{
-				IEntityCollection relatedEntityCollection = new BelmeTra.CollectionClasses.OrderlijnplanningCollection();
-				IEntityRelation relation = (IEntityRelation)GetRelationsForField("Orderlijnplanningen")[0];
-				return new PrefetchPathElement(relatedEntityCollection, relation, (int)EntityType.OrderEntity, (int)EntityType.OrderlijnplanningEntity, 0, null, null, null, "Orderlijnplanningen", RelationType.OneToMany);
+				return new PrefetchPathElement(new BelmeTra.CollectionClasses.OrderlijnplanningCollection(), (IEntityRelation)GetRelationsForField("Orderlijnplanningen")[0], (int)EntityType.OrderEntity, (int)EntityType.OrderlijnplanningEntity, 0, null, null, null, "Orderlijnplanningen", RelationType.OneToMany);
 			}
 		}
 		/// <summary> Returns prefetch path element which can be used for eager loading of related entities.</summary>
@@ -1023,9 +1019,7 @@ namespace BelmeTra.EntityClasses
 		{
 			get
 			{
-				IEntityCollection relatedEntityCollection = new BelmeTra.CollectionClasses.OrderroosterCollection();
-				IEntityRelation relation = (IEntityRelation)GetRelationsForField("Orderroosters")[0];
-				return new PrefetchPathElement(relatedEntityCollection, relation, (int)EntityType.OrderEntity, (int)EntityType.OrderroosterEntity, 0, null, null, null, "Orderroosters", RelationType.OneToMany);
+				return new PrefetchPathElement(new BelmeTra.CollectionClasses.OrderroosterCollection(), (IEntityRelation)GetRelationsForField("Orderroosters")[0], (int)EntityType.OrderEntity, (int)EntityType.OrderroosterEntity, 0, null, null, null, "Orderroosters", RelationType.OneToMany);
 			}
 		}
 		/// <summary> Returns prefetch path element which can be used for eager loading of related entities.</summary>
@@ -1033,9 +1027,7 @@ namespace BelmeTra.EntityClasses
 		{
 			get
 			{
-				IEntityCollection relatedEntityCollection = new BelmeTra.CollectionClasses.OrderWerkafdelingCollection();
-				IEntityRelation relation = (IEntityRelation)GetRelationsForField("OrderWerkafdelingen")[0];
-				return new PrefetchPathElement(relatedEntityCollection, relation, (int)EntityType.OrderEntity, (int)EntityType.OrderWerkafdelingEntity, 0, null, null, null, "OrderWerkafdelingen", RelationType.OneToMany);
+				return new PrefetchPathElement(new BelmeTra.CollectionClasses.OrderWerkafdelingCollection(), (IEntityRelation)GetRelationsForField("OrderWerkafdelingen")[0], (int)EntityType.OrderEntity, (int)EntityType.OrderWerkafdelingEntity, 0, null, null, null, "OrderWerkafdelingen", RelationType.OneToMany);
 			}
 		}
 		/// <summary> Returns prefetch path element which can be used for eager loading of related entities.</summary>
@@ -1043,11 +1035,9 @@ namespace BelmeTra.EntityClasses
 		{
 			get
 			{
-				IEntityCollection relatedEntityCollection = new BelmeTra.CollectionClasses.AfdelingCollection();
-				IEntityRelation relation = (IEntityRelation)GetRelationsForField("Afdeling")[0];
 				// The department is the n:1 side, so its prefetch element uses ManyToOne, unlike
 				// the 1:n collections.
-				return new PrefetchPathElement(relatedEntityCollection, relation, (int)EntityType.OrderEntity, (int)EntityType.AfdelingEntity, 0, null, null, null, "Afdeling", RelationType.ManyToOne);
+				return new PrefetchPathElement(new BelmeTra.CollectionClasses.AfdelingCollection(), (IEntityRelation)GetRelationsForField("Afdeling")[0], (int)EntityType.OrderEntity, (int)EntityType.AfdelingEntity, 0, null, null, null, "Afdeling", RelationType.ManyToOne);
 			}
 		}
 

@@ -572,14 +572,14 @@ namespace BelmeTra.EntityClasses
 		/// <returns>PrefetchPathElement for this object targeting its own type or when there are inherited members, lower in the hierarchy targeting their type.</returns>
 		public static IPrefetchPathElement PrefetchPathAfdeling
 		{
-			get { return new PrefetchPathElement((IEntityCollection)new CollectionClasses.AfdelingCollection(), (IEntityRelation)GetRelationsForField("Afdeling")[0], (int)BelmeTra.EntityType.OrderWerkafdelingEntity, (int)BelmeTra.EntityType.AfdelingEntity, 0, null, null, null, "Afdeling", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement(new CollectionClasses.AfdelingCollection(), (IEntityRelation)GetRelationsForField("Afdeling")[0], (int)BelmeTra.EntityType.OrderWerkafdelingEntity, (int)BelmeTra.EntityType.AfdelingEntity, 0, null, null, null, "Afdeling", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Retrieves a Prefetch Path element, so that the object can be used in a prefetch path bound to this type.</summary>
 		/// <returns>PrefetchPathElement for this object targeting its own type or when there are inherited members, lower in the hierarchy targeting their type.</returns>
 		public static IPrefetchPathElement PrefetchPathOrder
 		{
-			get { return new PrefetchPathElement((IEntityCollection)new CollectionClasses.OrderCollection(), (IEntityRelation)GetRelationsForField("Order")[0], (int)BelmeTra.EntityType.OrderWerkafdelingEntity, (int)BelmeTra.EntityType.OrderEntity, 0, null, null, null, "Order", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement(new CollectionClasses.OrderCollection(), (IEntityRelation)GetRelationsForField("Order")[0], (int)BelmeTra.EntityType.OrderWerkafdelingEntity, (int)BelmeTra.EntityType.OrderEntity, 0, null, null, null, "Order", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Gets the custom properties hashtable of this type</summary>

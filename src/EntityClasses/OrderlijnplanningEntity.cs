@@ -960,35 +960,35 @@ namespace BelmeTra.EntityClasses
 		/// <returns>IPrefetchPathElement instance</returns>
 		public static IPrefetchPathElement PrefetchPathKwartierEind
 		{
-			get { return new PrefetchPathElement((IEntityCollection)(new KwartierCollection()), (IEntityRelation)GetRelationsForField("KwartierEind")[0], (int)BelmeTra.EntityType.OrderlijnplanningEntity, (int)BelmeTra.EntityType.KwartierEntity, 0, null, null, null, "KwartierEind", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement(new KwartierCollection(), (IEntityRelation)GetRelationsForField("KwartierEind")[0], (int)BelmeTra.EntityType.OrderlijnplanningEntity, (int)BelmeTra.EntityType.KwartierEntity, 0, null, null, null, "KwartierEind", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'KwartierEntity' </summary>
 		/// <returns>IPrefetchPathElement instance</returns>
 		public static IPrefetchPathElement PrefetchPathKwartierStart
 		{
-			get { return new PrefetchPathElement((IEntityCollection)(new KwartierCollection()), (IEntityRelation)GetRelationsForField("KwartierStart")[0], (int)BelmeTra.EntityType.OrderlijnplanningEntity, (int)BelmeTra.EntityType.KwartierEntity, 0, null, null, null, "KwartierStart", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement(new KwartierCollection(), (IEntityRelation)GetRelationsForField("KwartierStart")[0], (int)BelmeTra.EntityType.OrderlijnplanningEntity, (int)BelmeTra.EntityType.KwartierEntity, 0, null, null, null, "KwartierStart", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'LijnEntity' </summary>
 		/// <returns>IPrefetchPathElement instance</returns>
 		public static IPrefetchPathElement PrefetchPathLijn
 		{
-			get { return new PrefetchPathElement((IEntityCollection)(new LijnCollection()), (IEntityRelation)GetRelationsForField("Lijn")[0], (int)BelmeTra.EntityType.OrderlijnplanningEntity, (int)BelmeTra.EntityType.LijnEntity, 0, null, null, null, "Lijn", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement(new LijnCollection(), (IEntityRelation)GetRelationsForField("Lijn")[0], (int)BelmeTra.EntityType.OrderlijnplanningEntity, (int)BelmeTra.EntityType.LijnEntity, 0, null, null, null, "Lijn", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'LijnstatusEntity' </summary>
 		/// <returns>IPrefetchPathElement instance</returns>
 		public static IPrefetchPathElement PrefetchPathLijnstatus
 		{
-			get { return new PrefetchPathElement((IEntityCollection)(new LijnstatusCollection()), (IEntityRelation)GetRelationsForField("Lijnstatus")[0], (int)BelmeTra.EntityType.OrderlijnplanningEntity, (int)BelmeTra.EntityType.LijnstatusEntity, 0, null, null, null, "Lijnstatus", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement(new LijnstatusCollection(), (IEntityRelation)GetRelationsForField("Lijnstatus")[0], (int)BelmeTra.EntityType.OrderlijnplanningEntity, (int)BelmeTra.EntityType.LijnstatusEntity, 0, null, null, null, "Lijnstatus", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Returns a new IPrefetchPathElement object which contains all information to prefetch the related entities of type 'OrderEntity' </summary>
 		/// <returns>IPrefetchPathElement instance</returns>
 		public static IPrefetchPathElement PrefetchPathOrder
 		{
-			get { return new PrefetchPathElement((IEntityCollection)(new OrderCollection()), (IEntityRelation)GetRelationsForField("Order")[0], (int)BelmeTra.EntityType.OrderlijnplanningEntity, (int)BelmeTra.EntityType.OrderEntity, 0, null, null, null, "Order", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement(new OrderCollection(), (IEntityRelation)GetRelationsForField("Order")[0], (int)BelmeTra.EntityType.OrderlijnplanningEntity, (int)BelmeTra.EntityType.OrderEntity, 0, null, null, null, "Order", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 		
 		/// <summary>The custom properties for this entity type.</summary>

@@ -582,14 +582,14 @@ namespace BelmeTra.EntityClasses
 		/// <returns>PrefetchPathElement for this object targeting its own type or when there are inherited members, lower in the hierarchy targeting their type.</returns>
 		public static IPrefetchPathElement PrefetchPathOrder
 		{
-			get { return new PrefetchPathElement((IEntityCollection)new CollectionClasses.OrderCollection(), (IEntityRelation)GetRelationsForField("Order")[0], (int)BelmeTra.EntityType.OrderroosterEntity, (int)BelmeTra.EntityType.OrderEntity, 0, null, null, null, "Order", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement(new CollectionClasses.OrderCollection(), (IEntityRelation)GetRelationsForField("Order")[0], (int)BelmeTra.EntityType.OrderroosterEntity, (int)BelmeTra.EntityType.OrderEntity, 0, null, null, null, "Order", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Retrieves a Prefetch Path element, so that the object can be used in a prefetch path bound to this type.</summary>
 		/// <returns>PrefetchPathElement for this object targeting its own type or when there are inherited members, lower in the hierarchy targeting their type.</returns>
 		public static IPrefetchPathElement PrefetchPathOrderstatu
 		{
-			get { return new PrefetchPathElement((IEntityCollection)new CollectionClasses.OrderstatusCollection(), (IEntityRelation)GetRelationsForField("Orderstatu")[0], (int)BelmeTra.EntityType.OrderroosterEntity, (int)BelmeTra.EntityType.OrderstatusEntity, 0, null, null, null, "Orderstatu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new PrefetchPathElement(new CollectionClasses.OrderstatusCollection(), (IEntityRelation)GetRelationsForField("Orderstatu")[0], (int)BelmeTra.EntityType.OrderroosterEntity, (int)BelmeTra.EntityType.OrderstatusEntity, 0, null, null, null, "Orderstatu", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Gets the custom properties hashtable of this type</summary>

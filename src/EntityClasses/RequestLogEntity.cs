@@ -193,8 +193,7 @@ namespace BelmeTra.EntityClasses
 		{
 			// Passing null for both the prefetch path and the context means only this row is
 			// loaded, and in a new context.
-			return FetchUsingPK(requestLogId, (global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath)null,
-				(global::SD.LLBLGen.Pro.ORMSupportClasses.Context)null,  null);
+			return FetchUsingPK(requestLogId, null, null, null);
 		}
 		
 		/// <summary>Fetches the entity from the persistent storage.</summary>
@@ -203,7 +202,7 @@ namespace BelmeTra.EntityClasses
 		/// <returns>true if successful, false otherwise</returns>
 		public bool FetchUsingPK(System.Guid requestLogId, global::SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
 		{
-			return FetchUsingPK(requestLogId, prefetchPathToUse, (global::SD.LLBLGen.Pro.ORMSupportClasses.Context)null, null);
+			return FetchUsingPK(requestLogId, prefetchPathToUse, null, null);
 		}
 
 		/// <summary>Fetches the entity from the persistent storage.</summary>
@@ -367,7 +366,7 @@ namespace BelmeTra.EntityClasses
 			try
 			{
 				OnFetch();
-				((global::SD.LLBLGen.Pro.ORMSupportClasses.IEntityFieldCore)Fields[(int)RequestLogFieldIndex.RequestLogId]).ForcedCurrentValueWrite(requestLogId);
+				Fields[(int)RequestLogFieldIndex.RequestLogId].ForcedCurrentValueWrite(requestLogId);
 				CreateDAOInstance().FetchExisting(this, base.Transaction, prefetchPathToUse, contextToUse, excludedIncludedFields);
 				// Success is judged only by the field state after the fetch. When no row has the
 				// given key, the DAO leaves the state as it was and this returns false without

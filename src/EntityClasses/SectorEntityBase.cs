@@ -269,7 +269,7 @@ namespace BelmeTra.EntityClasses
 		{
 			// All FetchUsingPK overloads end in the private Fetch with nulls for the omitted
 			// arguments.
-			return FetchUsingPK(sectorId, (IPrefetchPath)null, (Context)null, null);
+			return FetchUsingPK(sectorId, null, null, null);
 		}
 
 		/// <summary>Retrieves the entity using a constructed Prefetch Path</summary>
@@ -279,7 +279,7 @@ namespace BelmeTra.EntityClasses
 		/// <remarks>Used in code. Issues a Fetch to this SectorEntity.SectorId using the PK value passed in</remarks>
 		public bool FetchUsingPK(System.Int32 sectorId, IPrefetchPath prefetchPathToUse)
 		{
-			return FetchUsingPK(sectorId, prefetchPathToUse, (Context)null, null);
+			return FetchUsingPK(sectorId, prefetchPathToUse, null, null);
 		}
 
 		/// <summary>Retrieves the entity using a constructed Prefetch Path</summary>

@@ -46,7 +46,7 @@ namespace BelmeTra.RelationClasses
 				// The getter builds a new relation on every read, so a caller that changes it only
 				// changes its own copy. The shared copies live in
 				// StaticPersoneelskwartierRelations.
-				IEntityRelation relation = (IEntityRelation)new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "ActiefPersoneel", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "ActiefPersoneel", false);
 				// The primary key side is passed first and the foreign key side second. Swapping
 				// the pair would reverse the direction of the join.
 				relation.AddEntityFieldPair(ActiefPersoneelFields.PersoneelsId, PersoneelskwartierFields.PersoneelsId);
@@ -67,7 +67,7 @@ namespace BelmeTra.RelationClasses
 			{
 				// The relation is named "Kwartier", so the PersoneelsId links, the LijnId link and
 				// this one can each be told apart by name.
-				IEntityRelation relation = (IEntityRelation)new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Kwartier", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Kwartier", false);
 				// KwartierId on this entity points at the primary key of the Kwartier entity.
 				relation.AddEntityFieldPair(KwartierFields.KwartierId, PersoneelskwartierFields.KwartierId);
                 relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("KwartierEntity", false);
@@ -85,7 +85,7 @@ namespace BelmeTra.RelationClasses
 			{
 				// This link is also many-to-one, so many quarter-hour rows can point at the same
 				// line.
-				IEntityRelation relation = (IEntityRelation)new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Lijn", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Lijn", false);
 				relation.AddEntityFieldPair(LijnFields.LijnId, PersoneelskwartierFields.LijnId);
                 relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("LijnEntity", false);
                 relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PersoneelskwartierEntity", true);
@@ -102,7 +102,7 @@ namespace BelmeTra.RelationClasses
 			{
 				// PersoneelsId is used in two relations, this one and the one to ActiefPersoneel.
 				// The names "Personeel" and "ActiefPersoneel" keep the two joins apart.
-				IEntityRelation relation = (IEntityRelation)new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Personeel", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Personeel", false);
 				// The field pair is the same as in the ActiefPersoneel relation, but the primary
 				// key side is a different entity.
 				relation.AddEntityFieldPair(PersoneelFields.PersoneelsId, PersoneelskwartierFields.PersoneelsId);
@@ -120,7 +120,7 @@ namespace BelmeTra.RelationClasses
 			get
 			{
 				// This is the last relation that GetAllRelations adds.
-				IEntityRelation relation = (IEntityRelation)new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Personeelsactiviteit", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Personeelsactiviteit", false);
 				relation.AddEntityFieldPair(PersoneelsactiviteitFields.PersoneelsactiviteitId, PersoneelskwartierFields.PersoneelsactiviteitId);
                 relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PersoneelsactiviteitEntity", false);
                 relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PersoneelskwartierEntity", true);

@@ -43,7 +43,7 @@ namespace BelmeTra.RelationClasses
 			{
 				// A new relation is built on every read. The shared instance is held in
 				// StaticPersoneelsroosterRelations.
-				IEntityRelation relation = (IEntityRelation)new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "ActiefPersoneel", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "ActiefPersoneel", false);
 				relation.AddEntityFieldPair(ActiefPersoneelFields.PersoneelsId, PersoneelsroosterFields.PersoneelsId);
                 relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ActiefPersoneelEntity", false);
                 relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PersoneelsroosterEntity", true);
@@ -60,7 +60,7 @@ namespace BelmeTra.RelationClasses
 			{
 				// Both time fields point at Kwartier, so the name "KwartierEind" keeps the
 				// end-time join separate from the start-time join.
-				IEntityRelation relation = (IEntityRelation)new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "KwartierEind", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "KwartierEind", false);
 				// EindtijdId is matched to KwartierId. The primary key side comes first and the
 				// foreign key side second.
 				relation.AddEntityFieldPair(KwartierFields.KwartierId, PersoneelsroosterFields.EindtijdId);
@@ -79,7 +79,7 @@ namespace BelmeTra.RelationClasses
 			{
 				// The name "KwartierStart" has to differ from "KwartierEind", or the two joins to
 				// Kwartier could not be told apart.
-				IEntityRelation relation = (IEntityRelation)new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "KwartierStart", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "KwartierStart", false);
 				// StarttijdId is matched to the same KwartierId key that EindtijdId uses.
 				relation.AddEntityFieldPair(KwartierFields.KwartierId, PersoneelsroosterFields.StarttijdId);
                 relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("KwartierEntity", false);
@@ -97,7 +97,7 @@ namespace BelmeTra.RelationClasses
 			{
 				// PersoneelsId is also used in the ActiefPersoneel relation. The name "Personeel"
 				// tells this join apart from that one.
-				IEntityRelation relation = (IEntityRelation)new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Personeel", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Personeel", false);
 				relation.AddEntityFieldPair(PersoneelFields.PersoneelsId, PersoneelsroosterFields.PersoneelsId);
                 relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PersoneelEntity", false);
                 relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PersoneelsroosterEntity", true);

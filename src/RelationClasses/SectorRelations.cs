@@ -39,7 +39,7 @@ namespace BelmeTra.RelationClasses
 			{
 				// This is a many-to-one link, so many sectors can point at one business unit.
 				// Every read returns a new instance.
-				IEntityRelation relation = (IEntityRelation)new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Businessunit", false);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Businessunit", false);
 				// BusinessunitId on Sector points at the key of Businessunit. The primary key side
 				// comes first.
 				relation.AddEntityFieldPair(BusinessunitFields.BusinessunitId, SectorFields.BusinessunitId);
