@@ -2,7 +2,6 @@ using System;
 using BelmeTra.FactoryClasses;
 using BelmeTra.DaoClasses;
 using BelmeTra.HelperClasses;
-using BelmeTra.FactoryClasses;
 using BelmeTra.EntityClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
@@ -106,19 +105,19 @@ namespace BelmeTra.CollectionClasses
 		}
 
 		/// <summary>Internal function. Do not use, ever.</summary>
-		public static new System.Data.DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		public static System.Data.DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses)
 		{
 			return GetMultiAsDataTable(selectFilter, maxNumberOfItemsToReturn, sortClauses, null, 0, 0);
 		}
 
 		/// <summary>Internal function. Do not use, ever.</summary>
-		public static new System.Data.DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IRelationCollection relations)
+		public static System.Data.DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IRelationCollection relations)
 		{
 			return GetMultiAsDataTable(selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, 0, 0);
 		}
 
 		/// <summary>Internal function. Do not use, ever.</summary>
-		public static new System.Data.DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IRelationCollection relations, int pageNumber, int pageSize)
+		public static System.Data.DataTable GetMultiAsDataTable(IPredicate selectFilter, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IRelationCollection relations, int pageNumber, int pageSize)
 		{
 			EditablePersoneelskwartierDAO dao = DAOFactory.CreateEditablePersoneelskwartierDAO();
 			return dao.GetMultiAsDataTable(maxNumberOfItemsToReturn, sortClauses, selectFilter, relations, pageNumber, pageSize);

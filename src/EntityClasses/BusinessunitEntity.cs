@@ -518,7 +518,7 @@ namespace BelmeTra.EntityClasses
 		}
 		
 		/// <summary>The custom properties for this entity type.</summary>
-		public new static Dictionary<string, string> CustomProperties
+		public static Dictionary<string, string> CustomProperties
 		{
 			get { return _customProperties;}
 		}
@@ -537,7 +537,7 @@ namespace BelmeTra.EntityClasses
 		/// <summary>The custom properties for the fields of this entity type. The returned Dictionary contains per fieldname a Dictionary
 		/// which has custom properties for that fieldname. It can be empty if the fieldname passed in has no custom properties available or
 		/// if an invalid fieldname was passed in.</summary>
-		public static new Dictionary<string, Dictionary<string, string>> FieldsCustomProperties
+		public static Dictionary<string, Dictionary<string, string>> FieldsCustomProperties
 		{
 			get { return _fieldsCustomProperties;}
 		}

@@ -1176,14 +1176,14 @@ namespace BelmeTra.EntityClasses
 		/// <summary>Gets the FieldsCustomProperties of this entity type, as a dictionary of field name and Dictionary of customproperty key value pairs.</summary>
 		/// <remarks>Mainly usefull for inheriting classes which want to enhance the CustomProperties found in CustomFieldsProperties.</remarks>
 		/// <returns></returns>
-		public static new Dictionary<string, Dictionary<string, string>> FieldsCustomProperties
+		public static Dictionary<string, Dictionary<string, string>> FieldsCustomProperties
 		{
 			get { return _fieldsCustomProperties;}
 		}
 
 		/// <summary>Gets the custom properties for this entity type</summary>
 		/// <returns>A Dictionary with the custom property values mapped to the property name they're for, for the Entity this EntityFields instance is for.</returns>
-		public new static Dictionary<string, string> CustomProperties
+		public static Dictionary<string, string> CustomProperties
 		{
 			get { return _customProperties;}
 		}

@@ -423,7 +423,7 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 		}
 
 		/// <summary> The custom properties for this entity type.</summary>
-		public new static Dictionary<string, string> CustomProperties
+		public static Dictionary<string, string> CustomProperties
 		{
 			get { return _customProperties;}
 		}
