@@ -84,13 +84,13 @@ namespace BelmeTra.CollectionClasses
 		{
 			// A null afdelingInstance is treated as "no department given", not as "orders whose
 			// AfdelingId is null". The flag records whether any parent was passed in.
-			bool parametersChanged = false;
+			bool hasRelationsSpecified = false;
 
-			parametersChanged |= (afdelingInstance!=null);
+			hasRelationsSpecified |= (afdelingInstance!=null);
 
 			// With no parent entity, this falls back to the plain GetMulti on the filter alone. No
 			// relations are passed, so the filter must only use Order fields.
-			if(!parametersChanged)
+			if(!hasRelationsSpecified)
 			{
 				// The page arguments are forwarded unchanged. Pass 0, 0 to fetch without paging.
 				return this.GetMulti(filter, maxNumberOfItemsToReturn, sortClauses, null, pageNumber, pageSize);

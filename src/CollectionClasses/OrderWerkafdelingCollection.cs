@@ -301,27 +301,27 @@ namespace BelmeTra.CollectionClasses
 		/// <returns>the requested aggregate function applied on on the field on this entity</returns>
 		public virtual object GetScalar(OrderWerkafdelingFieldIndex fieldIndex, IExpression expressionToExecute, AggregateFunction aggregateToApply, IPredicate filter, IRelationCollection relations, IGroupByCollection groupByClause)
 		{
-			// A new one-field bucket is made on every call, so the expression and aggregate set
+			// A new one-field set is made on every call, so the expression and aggregate set
 			// below never leak into another query.
-			EntityFields fieldsInBucket = new EntityFields(1);
-			fieldsInBucket[0] = EntityFieldFactory.Create(fieldIndex);
+			EntityFields fields = new EntityFields(1);
+			fields[0] = EntityFieldFactory.Create(fieldIndex);
 			// The caller's expression replaces the field's own only when one is given; passing
 			// null keeps any expression the field already has.
-			if(fieldsInBucket[0].ExpressionToApply == null || expressionToExecute != null)
+			if(fields[0].ExpressionToApply == null || expressionToExecute != null)
 			{
-				fieldsInBucket[0].ExpressionToApply = expressionToExecute;
+				fields[0].ExpressionToApply = expressionToExecute;
 			}
 			// None from the caller keeps an aggregate already on the field, and any other value
 			// replaces it. For example, passing Sum on a field with no aggregate gives a sum,
 			// while passing None leaves the field as it was created.
-			if(fieldsInBucket[0].AggregateFunctionToApply == AggregateFunction.None || aggregateToApply != AggregateFunction.None)
+			if(fields[0].AggregateFunctionToApply == AggregateFunction.None || aggregateToApply != AggregateFunction.None)
 			{
-				fieldsInBucket[0].AggregateFunctionToApply = aggregateToApply;
+				fields[0].AggregateFunctionToApply = aggregateToApply;
 			}
 			
 			// The query runs inside this collection's Transaction, if one is set. The result is an
 			// untyped object, so callers cast it to the type the aggregate produces.
-			return FactoryClasses.DAOFactory.CreateOrderWerkafdelingDAO().GetScalar(fieldsInBucket, Transaction, filter, relations, groupByClause);
+			return FactoryClasses.DAOFactory.CreateOrderWerkafdelingDAO().GetScalar(fields, Transaction, filter, relations, groupByClause);
 		}
 
 		/// <summary>Factory method, creating a new DAO instance so it can be used by the base class.</summary>

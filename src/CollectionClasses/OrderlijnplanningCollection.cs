@@ -104,19 +104,19 @@ namespace BelmeTra.CollectionClasses
 		{
 			// The flag is set if any of the five parent entities is non-null. Null parents are not
 			// read as "foreign key is null".
-			bool parametersChanged = false;
+			bool hasRelationsSpecified = false;
 
 			// The end quarter and the start quarter both reference KwartierEntity. Which argument
 			// is which depends only on position.
-			parametersChanged |= (kwartierEindInstance!=null);
-			parametersChanged |= (kwartierStartInstance!=null);
-			parametersChanged |= (lijnInstance!=null);
-			parametersChanged |= (lijnstatusInstance!=null);
-			parametersChanged |= (orderInstance!=null);
+			hasRelationsSpecified |= (kwartierEindInstance!=null);
+			hasRelationsSpecified |= (kwartierStartInstance!=null);
+			hasRelationsSpecified |= (lijnInstance!=null);
+			hasRelationsSpecified |= (lijnstatusInstance!=null);
+			hasRelationsSpecified |= (orderInstance!=null);
 
 			// All five parents null means a plain GetMulti on the filter alone, without relations.
 			// The filter can then only use Orderlijnplanning fields.
-			if(!parametersChanged)
+			if(!hasRelationsSpecified)
 			{
 				return this.GetMulti(filter, maxNumberOfItemsToReturn, sortClauses, null, pageNumber, pageSize);
 			}

@@ -304,31 +304,31 @@ namespace BelmeTra.CollectionClasses
 		/// <returns>the requested aggregate function applied on on the field on this entity</returns>
 		public virtual object GetScalar(OrderroosterFieldIndex fieldIndex, IExpression expressionToExecute, AggregateFunction aggregateToApply, IPredicate filter, IRelationCollection relations, IGroupByCollection groupByClause)
 		{
-			// A one-field bucket is enough because the scalar query reads a single column from the
+			// A one-field set is enough because the scalar query reads a single column from the
 			// selected rows.
-			EntityFields fieldsInBucket = new EntityFields(1);
+			EntityFields fields = new EntityFields(1);
 			// A new field is made on every call, so the expression and aggregate set on it below
 			// do not leak into other queries.
-			fieldsInBucket[0] = EntityFieldFactory.Create(fieldIndex);
+			fields[0] = EntityFieldFactory.Create(fieldIndex);
 			// The caller's expression replaces the field's own only when one is given; when the
 			// field has none, the value written is null and nothing changes. If the field already
 			// has an expression and null is passed, that expression is kept.
-			if(fieldsInBucket[0].ExpressionToApply == null || expressionToExecute != null)
+			if(fields[0].ExpressionToApply == null || expressionToExecute != null)
 			{
-				fieldsInBucket[0].ExpressionToApply = expressionToExecute;
+				fields[0].ExpressionToApply = expressionToExecute;
 			}
 			// The same rule holds for the aggregate: None from the caller keeps an aggregate
 			// already on the field, and any other value replaces it. For example, passing Count on
 			// a field with no aggregate gives a count, while passing None leaves whatever the
 			// field was created with.
-			if(fieldsInBucket[0].AggregateFunctionToApply == AggregateFunction.None || aggregateToApply != AggregateFunction.None)
+			if(fields[0].AggregateFunctionToApply == AggregateFunction.None || aggregateToApply != AggregateFunction.None)
 			{
-				fieldsInBucket[0].AggregateFunctionToApply = aggregateToApply;
+				fields[0].AggregateFunctionToApply = aggregateToApply;
 			}
 			
 			// The query runs inside this collection's Transaction, if one is set. The result is
 			// returned as an object, so callers must cast it to the type the aggregate produces.
-			return FactoryClasses.DAOFactory.CreateOrderroosterDAO().GetScalar(fieldsInBucket, Transaction, filter, relations, groupByClause);
+			return FactoryClasses.DAOFactory.CreateOrderroosterDAO().GetScalar(fields, Transaction, filter, relations, groupByClause);
 		}
 
 		/// <summary>Factory method, creating a new DAO instance so it can be used by the base class.</summary>

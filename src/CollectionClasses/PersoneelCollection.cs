@@ -93,10 +93,10 @@ namespace BelmeTra.CollectionClasses
 			// Records whether at least one related instance was passed in. Only a non-null
 			// instance narrows the query, so a null for either relation means that relation does
 			// not filter.
-			bool didAdd = false;
-			didAdd |= (afdelingInstance != null);
-			didAdd |= (werkafdelingInstance != null);
-			if(!didAdd)
+			bool hasRelationsSpecified = false;
+			hasRelationsSpecified |= (afdelingInstance != null);
+			hasRelationsSpecified |= (werkafdelingInstance != null);
+			if(!hasRelationsSpecified)
 			{
 				// With neither instance supplied this falls back to the plain filtered fetch,
 				// passing null relations. The extra filter, cap, sort and paging still apply, so

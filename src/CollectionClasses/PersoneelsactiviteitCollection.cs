@@ -85,11 +85,11 @@ namespace BelmeTra.CollectionClasses
 		/// <returns>true if succeeded, false otherwise</returns>
 		public virtual bool GetMultiManyToOne(IEntity hoofdactiviteitInstance, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IPredicateExpression filter, int pageNumber, int pageSize)
 		{
-			bool didAdd = false;
+			bool hasRelationsSpecified = false;
 			// This is the only relation here, so a null hoofdactiviteitInstance turns the call
 			// into an unfiltered-by-relation fetch.
-			didAdd |= (hoofdactiviteitInstance != null);
-			if(!didAdd)
+			hasRelationsSpecified |= (hoofdactiviteitInstance != null);
+			if(!hasRelationsSpecified)
 			{
 				// Falls back to GetMulti with the extra filter, the cap, the sort and paging, and
 				// with no relations, so a null instance still returns rows instead of none.

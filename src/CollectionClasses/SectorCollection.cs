@@ -80,11 +80,9 @@ namespace BelmeTra.CollectionClasses
 		/// <returns>true if succeeded, false otherwise</returns>
 		public virtual bool GetMultiManyToOne(IEntity businessunitInstance, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IPredicateExpression filter, int pageNumber, int pageSize)
 		{
-			// The success flag is simply whether a business unit was supplied; it has nothing to
-			// do with how the query turns out.
-			bool didSucceed = false;
-			didSucceed |= (businessunitInstance != null);
-			if(!didSucceed)
+			bool hasRelationsSpecified = false;
+			hasRelationsSpecified |= (businessunitInstance != null);
+			if(!hasRelationsSpecified)
 			{
 				// With a null business unit there is no relation to follow, so this falls back to
 				// a plain filtered fetch of all sectors, and paging still applies there.

@@ -165,7 +165,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	/// <summary>Inheritance information of the model.</summary>
 	public interface IInheritanceInfoProvider
 	{
-		IInheritanceInfo GetInheritanceInfo(string entityName, bool isPkSide);
+		IInheritanceInfo GetInheritanceInfo(string entityName, bool isOwningEntity);
 		IRelationCollection GetHierarchyRelations(string entityName, string objectAlias);
 		IEntityFactory GetEntityFactory(string entityName, object[] fieldValues, Dictionary<string, int> entityFieldStartIndexesPerEntity);
 	}

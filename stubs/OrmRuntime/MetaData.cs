@@ -175,7 +175,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public abstract IEntityFieldCore[] GetEntityFields(string entityName);
 
-		public IInheritanceInfo GetInheritanceInfo(string entityName, bool isPkSide)
+		public IInheritanceInfo GetInheritanceInfo(string entityName, bool isOwningEntity)
 		{
 			return null;
 		}

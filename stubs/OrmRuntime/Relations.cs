@@ -15,7 +15,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		/// <summary>The relation's kind, the navigator it is mapped on and its side come from the entity classes, which
 		/// already know them; the stand-in needs only the field pairs.</summary>
-		public EntityRelation(RelationType typeOfRelation, string mappedFieldName, bool isPkSide)
+		public EntityRelation(RelationType typeOfRelation, string mappedFieldName, bool startEntityIsPkSide)
 		{
 		}
 

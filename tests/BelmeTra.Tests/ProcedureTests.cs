@@ -65,11 +65,11 @@ namespace BelmeTra.Tests
 
 			var medewerkers = new CoJalvotraActieveMedewerkersResultTypedView();
 			Assert.True(medewerkers.Fill(null));
-			var bakker = medewerkers.Rows.Cast<CoJalvotraActieveMedewerkersResultRow>().OrderBy(r => r.PersoneelsId).ToList();
-			Assert.Equal(new[] { "Bakker", "Visser" }, bakker.Select(r => r.Achternaam));
-			Assert.Equal(new DateTime(2020, 1, 1), bakker[0].DdInDienst);
-			Assert.Equal(0.8, bakker[0].Fte);
-			Assert.True(bakker[0].IsDdUitDienstNull());
+			var medewerkerRows = medewerkers.Rows.Cast<CoJalvotraActieveMedewerkersResultRow>().OrderBy(r => r.PersoneelsId).ToList();
+			Assert.Equal(new[] { "Bakker", "Visser" }, medewerkerRows.Select(r => r.Achternaam));
+			Assert.Equal(new DateTime(2020, 1, 1), medewerkerRows[0].DdInDienst);
+			Assert.Equal(0.8, medewerkerRows[0].Fte);
+			Assert.True(medewerkerRows[0].IsDdUitDienstNull());
 
 			var orders = new ExJalvotraActieveOrdersResultTypedView();
 			Assert.True(orders.Fill(null));
