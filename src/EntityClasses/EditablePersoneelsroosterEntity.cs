@@ -1233,7 +1233,7 @@ namespace BelmeTra.EntityClasses
 			get { return SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None;}
 		}
 		
-		/// <summary>Returns the OrmEntityType value for the entity represented by this object.</summary>
+		/// <summary>Returns the BelmeTra.EntityType value for the entity represented by this object.</summary>
 		[System.ComponentModel.Browsable(false)]
 		[System.Xml.Serialization.XmlIgnore]
 		protected override int LLBLGenProEntityTypeValue

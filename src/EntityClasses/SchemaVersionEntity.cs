@@ -189,7 +189,7 @@ namespace BelmeTra.EntityClasses
 
 
 
-		/// <summary>Returns a new instance of the DaoClassName DAO class related to this entity class.</summary>
+		/// <summary>Returns a new instance of the SchemaVersionDAO class related to this entity class.</summary>
 		/// <returns></returns>
 		protected override global::SD.LLBLGen.Pro.ORMSupportClasses.IDao CreateDAOInstance()
 		{

@@ -45,10 +45,10 @@ namespace BelmeTra.HelperClasses
 		}
 
 		/// <summary>
-		/// Gets an array with the entity fields for the DataContainerClass specified. The DC class has to be in an inheritance hierarchy.  
-		/// It will return all the fields used in the inheritance hierarchy the DataContainerClass is part of.
+		/// Gets an array with the entity fields for the entity specified. The entity has to be in an inheritance hierarchy.  
+		/// It will return all the fields used in the inheritance hierarchy the entity is part of.
 		/// </summary>
-		/// <param name="entityName">Name of the DataContainerClass as it equals the enumeration value of the entity in the DatabaseEntityType enum</param>
+		/// <param name="entityName">Name of the entity as it equals the enumeration value of the entity in the EntityType enum</param>
 		/// <returns>Array of IEntityFieldCore objects with all the fields for the entity mentioned</returns>
 		public override IEntityFieldCore[] GetEntityFields(string entityName)
 		{ 

@@ -37,8 +37,8 @@ namespace BelmeTra.RelationClasses
 				// would flip which side is read as the "one" side of the m:1 relation.
 				relation.AddEntityFieldPair<SD.LLBLGen.Pro.ORMSupportClasses.EntityField>(BelmeTra.HelperClasses.KwartierFields.KwartierId, BelmeTra.HelperClasses.EditableOrderlijnplanningFields.EindtijdId);
 				relation.InheritanceInfoPkSideEntity = BelmeTra.HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("KwartierEntity", false);
-				// The foreign key side asks for inheritance info with true and the primary key
-				// side with false, the same split that every relation in these files uses.
+				// True marks EditableOrderlijnplanning, the entity these relations belong to; here
+				// it is the foreign key side. Every relation in these files flags its owner so.
 				relation.InheritanceInfoFkSideEntity = BelmeTra.HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("EditableOrderlijnplanningEntity", true);
 				return relation;
 			}

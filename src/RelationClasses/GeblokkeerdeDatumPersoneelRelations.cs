@@ -6,7 +6,7 @@ using BelmeTra.FactoryClasses;
 
 namespace BelmeTra.RelationClasses
 {
-	/// <summary>Holds the Sd.Llblgen.Pro.Orm.SelfServicing relations for the GeblokkeerdeDatumPersoneel.</summary>
+	/// <summary>Implements the relations factory for the entity: GeblokkeerdeDatumPersoneel. </summary>
 	public class GeblokkeerdeDatumPersoneelRelations
 	{
 		/// <summary>Constructs a new GeblokkeerdeDatumPersoneelRelations object.</summary>
@@ -80,7 +80,7 @@ namespace BelmeTra.RelationClasses
 			return null;
 		}
 
-		/// <summary>Returns a SupeurTypeRelation based on the supeurTypeEntityName specified.</summary>
+		/// <summary>Returns the supertype relation of GeblokkeerdeDatumPersoneelEntity, which has none.</summary>
 		/// <returns></returns>
 		public virtual IEntityRelation GetSuperTypeRelation()
 		{

@@ -6,7 +6,7 @@ using BelmeTra.FactoryClasses;
 
 namespace BelmeTra.RelationClasses
 {
-	/// <summary>Holds the Sd.Llblgen.Pro.Orm.SelfServicing relations for the Hoofdactiviteit.</summary>
+	/// <summary>Implements the relations factory for the entity: Hoofdactiviteit. </summary>
 	public class HoofdactiviteitRelations
 	{
 		/// <summary>Constructs a new HoofdactiviteitRelations object.</summary>
@@ -59,7 +59,7 @@ namespace BelmeTra.RelationClasses
 			return null;
 		}
 
-		/// <summary>Returns a SupeurTypeRelation based on the supeurTypeEntityName specified.</summary>
+		/// <summary>Returns the supertype relation of HoofdactiviteitEntity, which has none.</summary>
 		/// <returns></returns>
 		public virtual IEntityRelation GetSuperTypeRelation()
 		{

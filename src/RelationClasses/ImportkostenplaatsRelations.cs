@@ -6,7 +6,7 @@ using BelmeTra.FactoryClasses;
 
 namespace BelmeTra.RelationClasses
 {
-	/// <summary>Holds the Sd.Llblgen.Pro.Orm.SelfServicing relations for the Importkostenplaats.</summary>
+	/// <summary>Implements the relations factory for the entity: Importkostenplaats. </summary>
 	public class ImportkostenplaatsRelations
 	{
 		/// <summary>Constructs a new ImportkostenplaatsRelations object.</summary>
@@ -57,7 +57,7 @@ namespace BelmeTra.RelationClasses
 			return null;
 		}
 
-		/// <summary>Returns a SupeurTypeRelation based on the supeurTypeEntityName specified.</summary>
+		/// <summary>Returns the supertype relation of ImportkostenplaatsEntity, which has none.</summary>
 		/// <returns></returns>
 		public virtual IEntityRelation GetSuperTypeRelation()
 		{

@@ -6,7 +6,7 @@ using BelmeTra.FactoryClasses;
 
 namespace BelmeTra.RelationClasses
 {
-	/// <summary>Holds the Sd.Llblgen.Pro.Orm.SelfServicing relations for the Kwartier.</summary>
+	/// <summary>Implements the relations factory for the entity: Kwartier. </summary>
 	public class KwartierRelations
 	{
 		/// <summary>Constructs a new KwartierRelations object.</summary>
@@ -230,7 +230,7 @@ namespace BelmeTra.RelationClasses
 			return null;
 		}
 
-		/// <summary>Returns a SupeurTypeRelation based on the supeurTypeEntityName specified.</summary>
+		/// <summary>Returns the supertype relation of KwartierEntity, which has none.</summary>
 		/// <returns></returns>
 		public virtual IEntityRelation GetSuperTypeRelation()
 		{

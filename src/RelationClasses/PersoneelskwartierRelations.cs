@@ -50,9 +50,9 @@ namespace BelmeTra.RelationClasses
 				// The primary key side is passed first and the foreign key side second. Swapping
 				// the pair would reverse the direction of the join.
 				relation.AddEntityFieldPair(ActiefPersoneelFields.PersoneelsId, PersoneelskwartierFields.PersoneelsId);
-                // Passing false marks this as the primary key side of the link.
+                // False: ActiefPersoneel is not the entity these relations belong to.
                 relation.InheritanceInfoPkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("ActiefPersoneelEntity", false);
-                // Passing true marks this as the side that holds the foreign key.
+                // True: Personeelskwartier owns these relations; here it holds the foreign key.
                 relation.InheritanceInfoFkSideEntity = InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("PersoneelskwartierEntity", true);
 
 				return relation;
