@@ -46,7 +46,7 @@ namespace BelmeTra.CollectionClasses
 		}
 		
 
-		/// <summary> Retrieves in this E-R instance all OrderEntity objects which have OrderEntity.AfdelingId referencing the passed in AfdelingEntity instance</summary>
+		/// <summary> Retrieves in this E-R instance all OrderEntity objects which have OrderEntity.AfdelingsId referencing the passed in AfdelingEntity instance</summary>
 		/// <param name="afdelingInstance">AfdelingEntity instance to filter for</param>
 		public bool GetMultiManyToOne(SD.LLBLGen.Pro.ORMSupportClasses.IEntity afdelingInstance)
 		{
@@ -55,7 +55,7 @@ namespace BelmeTra.CollectionClasses
 			return GetMultiManyToOne(afdelingInstance, this.MaxNumberOfItemsToReturn, this.SortClauses, null, 0, 0);
 		}
 		
-		/// <summary> Retrieves in this E-R instance all OrderEntity objects which have OrderEntity.AfdelingId referencing the passed in AfdelingEntity instance</summary>
+		/// <summary> Retrieves in this E-R instance all OrderEntity objects which have OrderEntity.AfdelingsId referencing the passed in AfdelingEntity instance</summary>
 		/// <param name="afdelingInstance">AfdelingEntity instance to filter for</param>
 		/// <param name="filter">Extra filter to limit the resultset.</param>
 		public bool GetMultiManyToOne(SD.LLBLGen.Pro.ORMSupportClasses.IEntity afdelingInstance, IPredicateExpression filter)
@@ -63,7 +63,7 @@ namespace BelmeTra.CollectionClasses
 			return GetMultiManyToOne(afdelingInstance, this.MaxNumberOfItemsToReturn, this.SortClauses, filter, 0, 0);
 		}
 		
-		/// <summary> Retrieves in this E-R instance all OrderEntity objects which have OrderEntity.AfdelingId referencing the passed in AfdelingEntity instance</summary>
+		/// <summary> Retrieves in this E-R instance all OrderEntity objects which have OrderEntity.AfdelingsId referencing the passed in AfdelingEntity instance</summary>
 		/// <param name="afdelingInstance">AfdelingEntity instance to filter for</param>
 		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
 		/// <param name="sortClauses">Sortclauses to sort the returned entities on. Pass in null if no sorting is required.</param>
@@ -73,7 +73,7 @@ namespace BelmeTra.CollectionClasses
 			return GetMultiManyToOne(afdelingInstance, maxNumberOfItemsToReturn, sortClauses, filter, 0, 0);
 		}
 		
-		/// <summary> Retrieves in this E-R instance all OrderEntity objects which have OrderEntity.AfdelingId referencing the passed in AfdelingEntity instance</summary>
+		/// <summary> Retrieves in this E-R instance all OrderEntity objects which have OrderEntity.AfdelingsId referencing the passed in AfdelingEntity instance</summary>
 		/// <param name="afdelingInstance">AfdelingEntity instance to filter for</param>
 		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
 		/// <param name="sortClauses">Sortclauses to sort the returned entities on. Pass in null if no sorting is required.</param>
@@ -83,7 +83,7 @@ namespace BelmeTra.CollectionClasses
 		public virtual bool GetMultiManyToOne(SD.LLBLGen.Pro.ORMSupportClasses.IEntity afdelingInstance, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IPredicateExpression filter, int pageNumber, int pageSize)
 		{
 			// A null afdelingInstance is treated as "no department given", not as "orders whose
-			// AfdelingId is null". The flag records whether any parent was passed in.
+			// AfdelingsId is null". The flag records whether any parent was passed in.
 			bool hasRelationsSpecified = false;
 
 			hasRelationsSpecified |= (afdelingInstance!=null);
@@ -108,7 +108,7 @@ namespace BelmeTra.CollectionClasses
 			return DAOFactory.CreateOrderDAO().GetMulti(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, EntityFactoryToUse, filter, afdelingInstance, pageNumber, pageSize);
 		}
 
-		/// <summary> Deletes in it's encapsulated database all OrderEntity objects which have OrderEntity.AfdelingId referencing the passed in AfdelingEntity instance</summary>
+		/// <summary> Deletes in it's encapsulated database all OrderEntity objects which have OrderEntity.AfdelingsId referencing the passed in AfdelingEntity instance</summary>
 		/// <param name="afdelingInstance">AfdelingEntity instance to filter for</param>
 		public int DeleteMultiManyToOne(SD.LLBLGen.Pro.ORMSupportClasses.IEntity afdelingInstance)
 		{
@@ -118,7 +118,7 @@ namespace BelmeTra.CollectionClasses
 			return DAOFactory.CreateOrderDAO().DeleteMulti(this.Transaction, afdelingInstance);
 		}
 
-		/// <summary> Updates in it's encapsulated database all OrderEntity objects with new values, which have OrderEntity.AfdelingId referencing the passed in AfdelingEntity instance</summary>
+		/// <summary> Updates in it's encapsulated database all OrderEntity objects with new values, which have OrderEntity.AfdelingsId referencing the passed in AfdelingEntity instance</summary>
 		/// <param name="entityWithNewValues">Entity which has the new values for the to-be-updated entities</param>
 		/// <param name="afdelingInstance">AfdelingEntity instance to filter for</param>
 		public int UpdateMultiManyToOne(OrderEntity entityWithNewValues, SD.LLBLGen.Pro.ORMSupportClasses.IEntity afdelingInstance)

@@ -46,7 +46,7 @@ namespace BelmeTra.CollectionClasses
 		}
 		
 
-		/// <summary> Retrieves in this E-R instance all OrderlijnplanningEntity objects which have OrderlijnplanningEntity.PlanningKwartierEindId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.PlanningKwartierStartId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.LijnId referencing the passed in LijnEntity instance, have OrderlijnplanningEntity.LijnstatusId referencing the passed in LijnstatusEntity instance and have OrderlijnplanningEntity.OrderId referencing the passed in OrderEntity instance</summary>
+		/// <summary> Retrieves in this E-R instance all OrderlijnplanningEntity objects which have OrderlijnplanningEntity.EindtijdId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.StarttijdId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.LijnId referencing the passed in LijnEntity instance, have OrderlijnplanningEntity.LijnstatusId referencing the passed in LijnstatusEntity instance and have OrderlijnplanningEntity.OrderId referencing the passed in OrderEntity instance</summary>
 		/// <param name="kwartierEindInstance">KwartierEntity instance to filter for</param>
 		/// <param name="kwartierStartInstance">KwartierEntity instance to filter for</param>
 		/// <param name="lijnInstance">LijnEntity instance to filter for</param>
@@ -59,7 +59,7 @@ namespace BelmeTra.CollectionClasses
 			return GetMultiManyToOne(kwartierEindInstance, kwartierStartInstance, lijnInstance, lijnstatusInstance, orderInstance, this.MaxNumberOfItemsToReturn, this.SortClauses, null, 0, 0);
 		}
 		
-		/// <summary> Retrieves in this E-R instance all OrderlijnplanningEntity objects which have OrderlijnplanningEntity.PlanningKwartierEindId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.PlanningKwartierStartId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.LijnId referencing the passed in LijnEntity instance, have OrderlijnplanningEntity.LijnstatusId referencing the passed in LijnstatusEntity instance and have OrderlijnplanningEntity.OrderId referencing the passed in OrderEntity instance</summary>
+		/// <summary> Retrieves in this E-R instance all OrderlijnplanningEntity objects which have OrderlijnplanningEntity.EindtijdId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.StarttijdId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.LijnId referencing the passed in LijnEntity instance, have OrderlijnplanningEntity.LijnstatusId referencing the passed in LijnstatusEntity instance and have OrderlijnplanningEntity.OrderId referencing the passed in OrderEntity instance</summary>
 		/// <param name="kwartierEindInstance">KwartierEntity instance to filter for</param>
 		/// <param name="kwartierStartInstance">KwartierEntity instance to filter for</param>
 		/// <param name="lijnInstance">LijnEntity instance to filter for</param>
@@ -73,7 +73,7 @@ namespace BelmeTra.CollectionClasses
 			return GetMultiManyToOne(kwartierEindInstance, kwartierStartInstance, lijnInstance, lijnstatusInstance, orderInstance, this.MaxNumberOfItemsToReturn, this.SortClauses, filter, 0, 0);
 		}
 		
-		/// <summary> Retrieves in this E-R instance all OrderlijnplanningEntity objects which have OrderlijnplanningEntity.PlanningKwartierEindId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.PlanningKwartierStartId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.LijnId referencing the passed in LijnEntity instance, have OrderlijnplanningEntity.LijnstatusId referencing the passed in LijnstatusEntity instance and have OrderlijnplanningEntity.OrderId referencing the passed in OrderEntity instance</summary>
+		/// <summary> Retrieves in this E-R instance all OrderlijnplanningEntity objects which have OrderlijnplanningEntity.EindtijdId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.StarttijdId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.LijnId referencing the passed in LijnEntity instance, have OrderlijnplanningEntity.LijnstatusId referencing the passed in LijnstatusEntity instance and have OrderlijnplanningEntity.OrderId referencing the passed in OrderEntity instance</summary>
 		/// <param name="kwartierEindInstance">KwartierEntity instance to filter for</param>
 		/// <param name="kwartierStartInstance">KwartierEntity instance to filter for</param>
 		/// <param name="lijnInstance">LijnEntity instance to filter for</param>
@@ -89,7 +89,7 @@ namespace BelmeTra.CollectionClasses
 			return GetMultiManyToOne(kwartierEindInstance, kwartierStartInstance, lijnInstance, lijnstatusInstance, orderInstance, maxNumberOfItemsToReturn, sortClauses, filter, 0, 0);
 		}
 		
-		/// <summary> Retrieves in this E-R instance all OrderlijnplanningEntity objects which have OrderlijnplanningEntity.PlanningKwartierEindId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.PlanningKwartierStartId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.LijnId referencing the passed in LijnEntity instance, have OrderlijnplanningEntity.LijnstatusId referencing the passed in LijnstatusEntity instance and have OrderlijnplanningEntity.OrderId referencing the passed in OrderEntity instance</summary>
+		/// <summary> Retrieves in this E-R instance all OrderlijnplanningEntity objects which have OrderlijnplanningEntity.EindtijdId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.StarttijdId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.LijnId referencing the passed in LijnEntity instance, have OrderlijnplanningEntity.LijnstatusId referencing the passed in LijnstatusEntity instance and have OrderlijnplanningEntity.OrderId referencing the passed in OrderEntity instance</summary>
 		/// <param name="kwartierEindInstance">KwartierEntity instance to filter for</param>
 		/// <param name="kwartierStartInstance">KwartierEntity instance to filter for</param>
 		/// <param name="lijnInstance">LijnEntity instance to filter for</param>
@@ -128,12 +128,12 @@ namespace BelmeTra.CollectionClasses
 			
 			// The argument order must match the DAO signature exactly: end quarter, start quarter,
 			// line, line status, order. kwartierEindInstance and kwartierStartInstance have the
-			// same static type. Swapping them still compiles but filters PlanningKwartierEindId on
+			// same static type. Swapping them still compiles but filters EindtijdId on
 			// the start quarter and the reverse.
 			return DAOFactory.CreateOrderlijnplanningDAO().GetMulti(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, EntityFactoryToUse, filter, kwartierEindInstance, kwartierStartInstance, lijnInstance, lijnstatusInstance, orderInstance, pageNumber, pageSize);
 		}
 
-		/// <summary> Deletes in it's encapsulated database all OrderlijnplanningEntity objects which have OrderlijnplanningEntity.PlanningKwartierEindId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.PlanningKwartierStartId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.LijnId referencing the passed in LijnEntity instance, have OrderlijnplanningEntity.LijnstatusId referencing the passed in LijnstatusEntity instance and have OrderlijnplanningEntity.OrderId referencing the passed in OrderEntity instance</summary>
+		/// <summary> Deletes in it's encapsulated database all OrderlijnplanningEntity objects which have OrderlijnplanningEntity.EindtijdId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.StarttijdId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.LijnId referencing the passed in LijnEntity instance, have OrderlijnplanningEntity.LijnstatusId referencing the passed in LijnstatusEntity instance and have OrderlijnplanningEntity.OrderId referencing the passed in OrderEntity instance</summary>
 		/// <param name="kwartierEindInstance">KwartierEntity instance to filter for</param>
 		/// <param name="kwartierStartInstance">KwartierEntity instance to filter for</param>
 		/// <param name="lijnInstance">LijnEntity instance to filter for</param>
@@ -147,7 +147,7 @@ namespace BelmeTra.CollectionClasses
 			return DAOFactory.CreateOrderlijnplanningDAO().DeleteMulti(this.Transaction, kwartierEindInstance, kwartierStartInstance, lijnInstance, lijnstatusInstance, orderInstance);
 		}
 
-		/// <summary> Updates in it's encapsulated database all OrderlijnplanningEntity objects with new values, which have OrderlijnplanningEntity.PlanningKwartierEindId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.PlanningKwartierStartId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.LijnId referencing the passed in LijnEntity instance, have OrderlijnplanningEntity.LijnstatusId referencing the passed in LijnstatusEntity instance and have OrderlijnplanningEntity.OrderId referencing the passed in OrderEntity instance</summary>
+		/// <summary> Updates in it's encapsulated database all OrderlijnplanningEntity objects with new values, which have OrderlijnplanningEntity.EindtijdId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.StarttijdId referencing the passed in KwartierEntity instance, have OrderlijnplanningEntity.LijnId referencing the passed in LijnEntity instance, have OrderlijnplanningEntity.LijnstatusId referencing the passed in LijnstatusEntity instance and have OrderlijnplanningEntity.OrderId referencing the passed in OrderEntity instance</summary>
 		/// <param name="entityWithNewValues">Entity which has the new values for the to-be-updated entities</param>
 		/// <param name="kwartierEindInstance">KwartierEntity instance to filter for</param>
 		/// <param name="kwartierStartInstance">KwartierEntity instance to filter for</param>

@@ -306,8 +306,8 @@ namespace BelmeTra.EntityClasses
 			switch(fieldName)
 			{
 				case "Hoofdactiviteit":
-					// Unsetting the main activity here neither signals it back nor clears the FK
-					// here; the reverse side started the unset and resets the FK itself.
+					// Unsetting the main activity here does not signal it back, since the reverse
+					// side started the unset. It does reset HoofdactiviteitId.
 					DesetupSyncHoofdactiviteit(false, true);
 					break;
 				case "EditablePersoneelskwartieren":

@@ -129,8 +129,8 @@ namespace BelmeTra.EntityClasses {
 		{
 			switch((PersoneelskwartierFieldIndex)fieldIndex)
 			{
-				// Changing a foreign key field only detaches the cached related entity without
-				// signalling it or resetting the key again. Clearing the fetched flag makes the
+				// Changing a foreign key field detaches the cached related entity and signals it,
+				// without resetting the key again. Clearing the fetched flag makes the
 				// next read lazily load the entity for the new key value.
 				case PersoneelskwartierFieldIndex.KwartierId:
 					DesetupSyncKwartier(true, false);
